@@ -1,0 +1,401 @@
+#pragma warning disable 1591
+
+namespace DSTWBPACK {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("SETDSTWBPACK")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class SETDSTWBPACK : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class VVTLIEFDataTable : global::System.Data.TypedTableBase<VVTLIEFRow> {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVTLIEFRowChangeEventHandler VVTLIEFRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVTLIEFRowChangeEventHandler VVTLIEFRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVTLIEFRowChangeEventHandler VVTLIEFRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVTLIEFRowChangeEventHandler VVTLIEFRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void AddVVTLIEFRow(VVTLIEFRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VVTLIEFRow AddVVTLIEFRow(string VVTMANDANT, string VVTAUFTYP, string VVTAUFKRS, string VVTAUFLFD, string VVTAUFPOS, string VVTTEILNR, string VVTLOVON, string VVTLOAN, decimal VVTTEILNRAN, decimal VVTABHAENGIG, string VVTLOABH1, string VVTLOABH2, string VVTPRODST, string VVTKZINLEXP, string VVTLAND, string VVTPLZ, string VVTKUNDNRL, string VVTADRSLL, string VVTLIEFSCH, string VVTLIEFSCHPOS, string VVTKUNDNRR, string VVTADRSLR, string VVTRENR, string VVTPFRENR, string VVTME, decimal VVTANZSTK, decimal VVTMTR, string VVTKG, string VVTQM, decimal VVTRUECKANZSTK, decimal VVTRUECKMTR, string VVTRUECKKG, string VVTRUECKQM, decimal VVTANZVP, string VVTLB1, string VVTLB2, string VVTLB3, string VVTZAHLBED, decimal VVTVALUTA, decimal VVTVALDAT, string VVTEKON, string VVTLIEFBED, string VVTLANDU, string VVTPLZU, string VVTORTU, string VVTBZU, string VVTBZBEZU, string VVTCOUNTYU, string VVTCITYU, string VVTVERSART, string VVTVERPART, string VVTLIEFSCHGRP, decimal VVTSTKPA, string VVTSPED, string VVTPRKZ, string VVTDRKZ, decimal VVTDRDAT, decimal VVTAFOLGEV, string VVTVB, string VVTORT, string VVTBZ, string VVTBZBEZ, string VVTCOUNTY, string VVTCITY, string VVTREGRP, string VVTKDVKL, string VVTANAME1, string VVTANAME2, string VVTASTRASSE1, string VVTASTRASSE2, string VVTALAND, string VVTAPLZ, string VVTAORT, string VVTABZ, string VVTABZBEZ, string VVTACOUNTY, string VVTACITY, string VVTKZVVERP, string VVTPRIO, string VVTKUNDLO, string VVTKUNDLB, string VVTKUNDLP, string VVTKDBEZKZ, string VVTREPOS, string VVTVERS, string VVTPARTIE, string VVTPARTIEKZ, string VVTRESTKZ, decimal VVTFORT, string VVTKDAUFTNR, decimal VVTKDAUFDAT, string VVTPOSTYP, string VVTKUNDNR, string VVTWERK, string VVTABT, string VVTWAKZ, string VVTART, string VVTVAR, string VVTFARBE, string VVTDESS, string VVTCOL, string VVTBESCH, string VVTGROE, string VVTAUFM, string VVTSETKZ, string VVTLOHNKD, string VVTKOLL, decimal VVTSANZSTK, decimal VVTROHMTR, decimal VVTBRUTTO, decimal VVTNETTO, decimal VVTVERDERB, decimal VVTFOLGEMTR, decimal VVTSOLLTEIL, string VVTGEBNR, string VVTPROGRP, decimal VVTPLFDAT, string VVTFBENID, decimal VVTFDAT, decimal VVTFZEIT, decimal VVTVBDAT, decimal VVTLIEFTERM, string VVTEILAUS, decimal VVTFRNETTO, string VVTHUELTYP, decimal VVTHUELGEW, decimal VVTSPULEN, string VVTNETKG, decimal VVTFEUCHTEI, decimal VVTFEUCHTES, string VVTHGEWABZ, decimal VVTANZPA, decimal VVTTARA, decimal VVTBRTGEW, string VVTPACKTYP, string VVTKREDLIM, string VVTSWING, string VVTRAITING, string VVTVERSICH1, string VVTVERSICH2, string VVTVERSICH3, string VVTVERSICH4, string VVTVERSICH5, string VVTVERSICH21, string VVTVERSICH22, string VVTVERSICH23, string VVTVERSICH24, string VVTVERSICH25, decimal VVTKREDBIS, decimal VVTKREDVON, string VVTLUEBKZ, string VVTFKNVS, decimal VVTFKSPTD, decimal VVTFKSPRD, decimal VVTROHGEW, decimal VVTFERGEW, string VVTZUSTAND, string VVTARTGRP, string VVTARTABW, string VVTAPOS, string VVTAUFMSL, string VVTZENSUR, string VVTPOSEXT, string VVTFILLER1) {
+                VVTLIEFRow rowVVTLIEFRow = ((VVTLIEFRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        VVTMANDANT,
+                        VVTAUFTYP,
+                        VVTAUFKRS,
+                        VVTAUFLFD,
+                        VVTAUFPOS,
+                        VVTTEILNR,
+                        VVTLOVON,
+                        VVTLOAN,
+                        VVTTEILNRAN,
+                        VVTABHAENGIG,
+                        VVTLOABH1,
+                        VVTLOABH2,
+                        VVTPRODST,
+                        VVTKZINLEXP,
+                        VVTLAND,
+                        VVTPLZ,
+                        VVTKUNDNRL,
+                        VVTADRSLL,
+                        VVTLIEFSCH,
+                        VVTLIEFSCHPOS,
+                        VVTKUNDNRR,
+                        VVTADRSLR,
+                        VVTRENR,
+                        VVTPFRENR,
+                        VVTME,
+                        VVTANZSTK,
+                        VVTMTR,
+                        VVTKG,
+                        VVTQM,
+                        VVTRUECKANZSTK,
+                        VVTRUECKMTR,
+                        VVTRUECKKG,
+                        VVTRUECKQM,
+                        VVTANZVP,
+                        VVTLB1,
+                        VVTLB2,
+                        VVTLB3,
+                        VVTZAHLBED,
+                        VVTVALUTA,
+                        VVTVALDAT,
+                        VVTEKON,
+                        VVTLIEFBED,
+                        VVTLANDU,
+                        VVTPLZU,
+                        VVTORTU,
+                        VVTBZU,
+                        VVTBZBEZU,
+                        VVTCOUNTYU,
+                        VVTCITYU,
+                        VVTVERSART,
+                        VVTVERPART,
+                        VVTLIEFSCHGRP,
+                        VVTSTKPA,
+                        VVTSPED,
+                        VVTPRKZ,
+                        VVTDRKZ,
+                        VVTDRDAT,
+                        VVTAFOLGEV,
+                        VVTVB,
+                        VVTORT,
+                        VVTBZ,
+                        VVTBZBEZ,
+                        VVTCOUNTY,
+                        VVTCITY,
+                        VVTREGRP,
+                        VVTKDVKL,
+                        VVTANAME1,
+                        VVTANAME2,
+                        VVTASTRASSE1,
+                        VVTASTRASSE2,
+                        VVTALAND,
+                        VVTAPLZ,
+                        VVTAORT,
+                        VVTABZ,
+                        VVTABZBEZ,
+                        VVTACOUNTY,
+                        VVTACITY,
+                        VVTKZVVERP,
+                        VVTPRIO,
+                        VVTKUNDLO,
+                        VVTKUNDLB,
+                        VVTKUNDLP,
+                        VVTKDBEZKZ,
+                        VVTREPOS,
+                        VVTVERS,
+                        VVTPARTIE,
+                        VVTPARTIEKZ,
+                        VVTRESTKZ,
+                        VVTFORT,
+                        VVTKDAUFTNR,
+                        VVTKDAUFDAT,
+                        VVTPOSTYP,
+                        VVTKUNDNR,
+                        VVTWERK,
+                        VVTABT,
+                        VVTWAKZ,
+                        VVTART,
+                        VVTVAR,
+                        VVTFARBE,
+                        VVTDESS,
+                        VVTCOL,
+                        VVTBESCH,
+                        VVTGROE,
+                        VVTAUFM,
+                        VVTSETKZ,
+                        VVTLOHNKD,
+                        VVTKOLL,
+                        VVTSANZSTK,
+                        VVTROHMTR,
+                        VVTBRUTTO,
+                        VVTNETTO,
+                        VVTVERDERB,
+                        VVTFOLGEMTR,
+                        VVTSOLLTEIL,
+                        VVTGEBNR,
+                        VVTPROGRP,
+                        VVTPLFDAT,
+                        VVTFBENID,
+                        VVTFDAT,
+                        VVTFZEIT,
+                        VVTVBDAT,
+                        VVTLIEFTERM,
+                        VVTEILAUS,
+                        VVTFRNETTO,
+                        VVTHUELTYP,
+                        VVTHUELGEW,
+                        VVTSPULEN,
+                        VVTNETKG,
+                        VVTFEUCHTEI,
+                        VVTFEUCHTES,
+                        VVTHGEWABZ,
+                        VVTANZPA,
+                        VVTTARA,
+                        VVTBRTGEW,
+                        VVTPACKTYP,
+                        VVTKREDLIM,
+                        VVTSWING,
+                        VVTRAITING,
+                        VVTVERSICH1,
+                        VVTVERSICH2,
+                        VVTVERSICH3,
+                        VVTVERSICH4,
+                        VVTVERSICH5,
+                        VVTVERSICH21,
+                        VVTVERSICH22,
+                        VVTVERSICH23,
+                        VVTVERSICH24,
+                        VVTVERSICH25,
+                        VVTKREDBIS,
+                        VVTKREDVON,
+                        VVTLUEBKZ,
+                        VVTFKNVS,
+                        VVTFKSPTD,
+                        VVTFKSPRD,
+                        VVTROHGEW,
+                        VVTFERGEW,
+                        VVTZUSTAND,
+                        VVTARTGRP,
+                        VVTARTABW,
+                        VVTAPOS,
+                        VVTAUFMSL,
+                        VVTZENSUR,
+                        VVTPOSEXT,
+                        VVTFILLER1};
+                rowVVTLIEFRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowVVTLIEFRow);
+                return rowVVTLIEFRow;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                VVTLIEFDataTable cln = ((VVTLIEFDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new VVTLIEFDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnVVTMANDANT = base.Columns["VVTMANDANT"];
+                this.columnVVTAUFTYP = base.Columns["VVTAUFTYP"];
+                this.columnVVTAUFKRS = base.Columns["VVTAUFKRS"];
+                this.columnVVTAUFLFD = base.Columns["VVTAUFLFD"];
+                this.columnVVTAUFPOS = base.Columns["VVTAUFPOS"];
+                this.columnVVTTEILNR = base.Columns["VVTTEILNR"];
+                this.columnVVTLOVON = base.Columns["VVTLOVON"];
+                this.columnVVTLOAN = base.Columns["VVTLOAN"];
+                this.columnVVTTEILNRAN = base.Columns["VVTTEILNRAN"];
+                this.columnVVTABHAENGIG = base.Columns["VVTABHAENGIG"];
+                this.columnVVTLOABH1 = base.Columns["VVTLOABH1"];
+                this.columnVVTLOABH2 = base.Columns["VVTLOABH2"];
+                this.columnVVTPRODST = base.Columns["VVTPRODST"];
+                this.columnVVTKZINLEXP = base.Columns["VVTKZINLEXP"];
+                this.columnVVTLAND = base.Columns["VVTLAND"];
+                this.columnVVTPLZ = base.Columns["VVTPLZ"];
+                this.columnVVTKUNDNRL = base.Columns["VVTKUNDNRL"];
+                this.columnVVTADRSLL = base.Columns["VVTADRSLL"];
+                this.columnVVTLIEFSCH = base.Columns["VVTLIEFSCH"];
+                this.columnVVTLIEFSCHPOS = base.Columns["VVTLIEFSCHPOS"];
+                this.columnVVTKUNDNRR = base.Columns["VVTKUNDNRR"];
+                this.columnVVTADRSLR = base.Columns["VVTADRSLR"];
+                this.columnVVTRENR = base.Columns["VVTRENR"];
+                this.columnVVTPFRENR = base.Columns["VVTPFRENR"];
+                this.columnVVTME = base.Columns["VVTME"];
+                this.columnVVTANZSTK = base.Columns["VVTANZSTK"];
+                this.columnVVTMTR = base.Columns["VVTMTR"];
+                this.columnVVTKG = base.Columns["VVTKG"];
+                this.columnVVTQM = base.Columns["VVTQM"];
+                this.columnVVTRUECKANZSTK = base.Columns["VVTRUECKANZSTK"];
+                this.columnVVTRUECKMTR = base.Columns["VVTRUECKMTR"];
+                this.columnVVTRUECKKG = base.Columns["VVTRUECKKG"];
+                this.columnVVTRUECKQM = base.Columns["VVTRUECKQM"];
+                this.columnVVTANZVP = base.Columns["VVTANZVP"];
+                this.columnVVTLB1 = base.Columns["VVTLB1"];
+                this.columnVVTLB2 = base.Columns["VVTLB2"];
+                this.columnVVTLB3 = base.Columns["VVTLB3"];
+                this.columnVVTZAHLBED = base.Columns["VVTZAHLBED"];
+                this.columnVVTVALUTA = base.Columns["VVTVALUTA"];
+                this.columnVVTVALDAT = base.Columns["VVTVALDAT"];
+                this.columnVVTEKON = base.Columns["VVTEKON"];
+                this.columnVVTLIEFBED = base.Columns["VVTLIEFBED"];
+                this.columnVVTLANDU = base.Columns["VVTLANDU"];
+                this.columnVVTPLZU = base.Columns["VVTPLZU"];
+                this.columnVVTORTU = base.Columns["VVTORTU"];
+                this.columnVVTBZU = base.Columns["VVTBZU"];
+                this.columnVVTBZBEZU = base.Columns["VVTBZBEZU"];
+                this.columnVVTCOUNTYU = base.Columns["VVTCOUNTYU"];
+                this.columnVVTCITYU = base.Columns["VVTCITYU"];
+                this.columnVVTVERSART = base.Columns["VVTVERSART"];
+                this.columnVVTVERPART = base.Columns["VVTVERPART"];
+                this.columnVVTLIEFSCHGRP = base.Columns["VVTLIEFSCHGRP"];
+                this.columnVVTSTKPA = base.Columns["VVTSTKPA"];
+                this.columnVVTSPED = base.Columns["VVTSPED"];
+                this.columnVVTPRKZ = base.Columns["VVTPRKZ"];
+                this.columnVVTDRKZ = base.Columns["VVTDRKZ"];
+                this.columnVVTDRDAT = base.Columns["VVTDRDAT"];
+                this.columnVVTAFOLGEV = base.Columns["VVTAFOLGEV"];
+                this.columnVVTVB = base.Columns["VVTVB"];
+                this.columnVVTORT = base.Columns["VVTORT"];
+                this.columnVVTBZ = base.Columns["VVTBZ"];
+                this.columnVVTBZBEZ = base.Columns["VVTBZBEZ"];
+                this.columnVVTCOUNTY = base.Columns["VVTCOUNTY"];
+                this.columnVVTCITY = base.Columns["VVTCITY"];
+                this.columnVVTREGRP = base.Columns["VVTREGRP"];
+                this.columnVVTKDVKL = base.Columns["VVTKDVKL"];
+                this.columnVVTANAME1 = base.Columns["VVTANAME1"];
+                this.columnVVTANAME2 = base.Columns["VVTANAME2"];
+                this.columnVVTASTRASSE1 = base.Columns["VVTASTRASSE1"];
+                this.columnVVTASTRASSE2 = base.Columns["VVTASTRASSE2"];
+                this.columnVVTALAND = base.Columns["VVTALAND"];
+                this.columnVVTAPLZ = base.Columns["VVTAPLZ"];
+                this.columnVVTAORT = base.Columns["VVTAORT"];
+                this.columnVVTABZ = base.Columns["VVTABZ"];
+                this.columnVVTABZBEZ = base.Columns["VVTABZBEZ"];
+                this.columnVVTACOUNTY = base.Columns["VVTACOUNTY"];
+                this.columnVVTACITY = base.Columns["VVTACITY"];
+                this.columnVVTKZVVERP = base.Columns["VVTKZVVERP"];
+                this.columnVVTPRIO = base.Columns["VVTPRIO"];
+                this.columnVVTKUNDLO = base.Columns["VVTKUNDLO"];
+                this.columnVVTKUNDLB = base.Columns["VVTKUNDLB"];
+                this.columnVVTKUNDLP = base.Columns["VVTKUNDLP"];
+                this.columnVVTKDBEZKZ = base.Columns["VVTKDBEZKZ"];
+                this.columnVVTREPOS = base.Columns["VVTREPOS"];
+                this.columnVVTVERS = base.Columns["VVTVERS"];
+                this.columnVVTPARTIE = base.Columns["VVTPARTIE"];
+                this.columnVVTPARTIEKZ = base.Columns["VVTPARTIEKZ"];
+                this.columnVVTRESTKZ = base.Columns["VVTRESTKZ"];
+                this.columnVVTFORT = base.Columns["VVTFORT"];
+                this.columnVVTKDAUFTNR = base.Columns["VVTKDAUFTNR"];
+                this.columnVVTKDAUFDAT = base.Columns["VVTKDAUFDAT"];
+                this.columnVVTPOSTYP = base.Columns["VVTPOSTYP"];
+                this.columnVVTKUNDNR = base.Columns["VVTKUNDNR"];
+                this.columnVVTWERK = base.Columns["VVTWERK"];
+                this.columnVVTABT = base.Columns["VVTABT"];
+                this.columnVVTWAKZ = base.Columns["VVTWAKZ"];
+                this.columnVVTART = base.Columns["VVTART"];
+                this.columnVVTVAR = base.Columns["VVTVAR"];
+                this.columnVVTFARBE = base.Columns["VVTFARBE"];
+                this.columnVVTDESS = base.Columns["VVTDESS"];
+                this.columnVVTCOL = base.Columns["VVTCOL"];
+                this.columnVVTBESCH = base.Columns["VVTBESCH"];
+                this.columnVVTGROE = base.Columns["VVTGROE"];
+                this.columnVVTAUFM = base.Columns["VVTAUFM"];
+                this.columnVVTSETKZ = base.Columns["VVTSETKZ"];
+                this.columnVVTLOHNKD = base.Columns["VVTLOHNKD"];
+                this.columnVVTKOLL = base.Columns["VVTKOLL"];
+                this.columnVVTSANZSTK = base.Columns["VVTSANZSTK"];
+                this.columnVVTROHMTR = base.Columns["VVTROHMTR"];
+                this.columnVVTBRUTTO = base.Columns["VVTBRUTTO"];
+                this.columnVVTNETTO = base.Columns["VVTNETTO"];
+                this.columnVVTVERDERB = base.Columns["VVTVERDERB"];
+                this.columnVVTFOLGEMTR = base.Columns["VVTFOLGEMTR"];
+                this.columnVVTSOLLTEIL = base.Columns["VVTSOLLTEIL"];
+                this.columnVVTGEBNR = base.Columns["VVTGEBNR"];
+                this.columnVVTPROGRP = base.Columns["VVTPROGRP"];
+                this.columnVVTPLFDAT = base.Columns["VVTPLFDAT"];
+                this.columnVVTFBENID = base.Columns["VVTFBENID"];
+                this.columnVVTFDAT = base.Columns["VVTFDAT"];
+                this.columnVVTFZEIT = base.Columns["VVTFZEIT"];
+                this.columnVVTVBDAT = base.Columns["VVTVBDAT"];
+                this.columnVVTLIEFTERM = base.Columns["VVTLIEFTERM"];
+                this.columnVVTEILAUS = base.Columns["VVTEILAUS"];
+                this.columnVVTFRNETTO = base.Columns["VVTFRNETTO"];
+                this.columnVVTHUELTYP = base.Columns["VVTHUELTYP"];
+                this.columnVVTHUELGEW = base.Columns["VVTHUELGEW"];
+                this.columnVVTSPULEN = base.Columns["VVTSPULEN"];
+                this.columnVVTNETKG = base.Columns["VVTNETKG"];
+                this.columnVVTFEUCHTEI = base.Columns["VVTFEUCHTEI"];
+                this.columnVVTFEUCHTES = base.Columns["VVTFEUCHTES"];
+                this.columnVVTHGEWABZ = base.Columns["VVTHGEWABZ"];
+                this.columnVVTANZPA = base.Columns["VVTANZPA"];
+                this.columnVVTTARA = base.Columns["VVTTARA"];
+                this.columnVVTBRTGEW = base.Columns["VVTBRTGEW"];
+                this.columnVVTPACKTYP = base.Columns["VVTPACKTYP"];
+                this.columnVVTKREDLIM = base.Columns["VVTKREDLIM"];
+                this.columnVVTSWING = base.Columns["VVTSWING"];
+                this.columnVVTRAITING = base.Columns["VVTRAITING"];
+                this.columnVVTVERSICH1 = base.Columns["VVTVERSICH1"];
+                this.columnVVTVERSICH2 = base.Columns["VVTVERSICH2"];
+                this.columnVVTVERSICH3 = base.Columns["VVTVERSICH3"];
+                this.columnVVTVERSICH4 = base.Columns["VVTVERSICH4"];
+                this.columnVVTVERSICH5 = base.Columns["VVTVERSICH5"];
+                this.columnVVTVERSICH21 = base.Columns["VVTVERSICH21"];
+                this.columnVVTVERSICH22 = base.Columns["VVTVERSICH22"];
+                this.columnVVTVERSICH23 = base.Columns["VVTVERSICH23"];
+                this.columnVVTVERSICH24 = base.Columns["VVTVERSICH24"];
+                this.columnVVTVERSICH25 = base.Columns["VVTVERSICH25"];
+                this.columnVVTKREDBIS = base.Columns["VVTKREDBIS"];
+                this.columnVVTKREDVON = base.Columns["VVTKREDVON"];
+                this.columnVVTLUEBKZ = base.Columns["VVTLUEBKZ"];
+                this.columnVVTFKNVS = base.Columns["VVTFKNVS"];
+                this.columnVVTFKSPTD = base.Columns["VVTFKSPTD"];
+                this.columnVVTFKSPRD = base.Columns["VVTFKSPRD"];
+                this.columnVVTROHGEW = base.Columns["VVTROHGEW"];
+                this.columnVVTFERGEW = base.Columns["VVTFERGEW"];
+                this.columnVVTZUSTAND = base.Columns["VVTZUSTAND"];
+                this.columnVVTARTGRP = base.Columns["VVTARTGRP"];
+                this.columnVVTARTABW = base.Columns["VVTARTABW"];
+                this.columnVVTAPOS = base.Columns["VVTAPOS"];
+                this.columnVVTAUFMSL = base.Columns["VVTAUFMSL"];
+                this.columnVVTZENSUR = base.Columns["VVTZENSUR"];
+                this.columnVVTPOSEXT = base.Columns["VVTPOSEXT"];
+                this.columnVVTFILLER1 = base.Columns["VVTFILLER1"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
