@@ -6,19 +6,348 @@ namespace DSTWBPACK {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETDSTWBPACK")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETDSTWBPACK : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VVTLIEFDataTable : global::System.Data.TypedTableBase<VVTLIEFRow> {
+            private global::System.Data.DataColumn columnVVTMANDANT;
+
+            private global::System.Data.DataColumn columnVVTAUFTYP;
+
+            private global::System.Data.DataColumn columnVVTAUFKRS;
+
+            private global::System.Data.DataColumn columnVVTAUFLFD;
+
+            private global::System.Data.DataColumn columnVVTAUFPOS;
+
+            private global::System.Data.DataColumn columnVVTTEILNR;
+
+            private global::System.Data.DataColumn columnVVTLOVON;
+
+            private global::System.Data.DataColumn columnVVTLOAN;
+
+            private global::System.Data.DataColumn columnVVTTEILNRAN;
+
+            private global::System.Data.DataColumn columnVVTABHAENGIG;
+
+            private global::System.Data.DataColumn columnVVTLOABH1;
+
+            private global::System.Data.DataColumn columnVVTLOABH2;
+
+            private global::System.Data.DataColumn columnVVTPRODST;
+
+            private global::System.Data.DataColumn columnVVTKZINLEXP;
+
+            private global::System.Data.DataColumn columnVVTLAND;
+
+            private global::System.Data.DataColumn columnVVTPLZ;
+
+            private global::System.Data.DataColumn columnVVTKUNDNRL;
+
+            private global::System.Data.DataColumn columnVVTADRSLL;
+
+            private global::System.Data.DataColumn columnVVTLIEFSCH;
+
+            private global::System.Data.DataColumn columnVVTLIEFSCHPOS;
+
+            private global::System.Data.DataColumn columnVVTKUNDNRR;
+
+            private global::System.Data.DataColumn columnVVTADRSLR;
+
+            private global::System.Data.DataColumn columnVVTRENR;
+
+            private global::System.Data.DataColumn columnVVTPFRENR;
+
+            private global::System.Data.DataColumn columnVVTME;
+
+            private global::System.Data.DataColumn columnVVTANZSTK;
+
+            private global::System.Data.DataColumn columnVVTMTR;
+
+            private global::System.Data.DataColumn columnVVTKG;
+
+            private global::System.Data.DataColumn columnVVTQM;
+
+            private global::System.Data.DataColumn columnVVTRUECKANZSTK;
+
+            private global::System.Data.DataColumn columnVVTRUECKMTR;
+
+            private global::System.Data.DataColumn columnVVTRUECKKG;
+
+            private global::System.Data.DataColumn columnVVTRUECKQM;
+
+            private global::System.Data.DataColumn columnVVTANZVP;
+
+            private global::System.Data.DataColumn columnVVTLB1;
+
+            private global::System.Data.DataColumn columnVVTLB2;
+
+            private global::System.Data.DataColumn columnVVTLB3;
+
+            private global::System.Data.DataColumn columnVVTZAHLBED;
+
+            private global::System.Data.DataColumn columnVVTVALUTA;
+
+            private global::System.Data.DataColumn columnVVTVALDAT;
+
+            private global::System.Data.DataColumn columnVVTEKON;
+
+            private global::System.Data.DataColumn columnVVTLIEFBED;
+
+            private global::System.Data.DataColumn columnVVTLANDU;
+
+            private global::System.Data.DataColumn columnVVTPLZU;
+
+            private global::System.Data.DataColumn columnVVTORTU;
+
+            private global::System.Data.DataColumn columnVVTBZU;
+
+            private global::System.Data.DataColumn columnVVTBZBEZU;
+
+            private global::System.Data.DataColumn columnVVTCOUNTYU;
+
+            private global::System.Data.DataColumn columnVVTCITYU;
+
+            private global::System.Data.DataColumn columnVVTVERSART;
+
+            private global::System.Data.DataColumn columnVVTVERPART;
+
+            private global::System.Data.DataColumn columnVVTLIEFSCHGRP;
+
+            private global::System.Data.DataColumn columnVVTSTKPA;
+
+            private global::System.Data.DataColumn columnVVTSPED;
+
+            private global::System.Data.DataColumn columnVVTPRKZ;
+
+            private global::System.Data.DataColumn columnVVTDRKZ;
+
+            private global::System.Data.DataColumn columnVVTDRDAT;
+
+            private global::System.Data.DataColumn columnVVTAFOLGEV;
+
+            private global::System.Data.DataColumn columnVVTVB;
+
+            private global::System.Data.DataColumn columnVVTORT;
+
+            private global::System.Data.DataColumn columnVVTBZ;
+
+            private global::System.Data.DataColumn columnVVTBZBEZ;
+
+            private global::System.Data.DataColumn columnVVTCOUNTY;
+
+            private global::System.Data.DataColumn columnVVTCITY;
+
+            private global::System.Data.DataColumn columnVVTREGRP;
+
+            private global::System.Data.DataColumn columnVVTKDVKL;
+
+            private global::System.Data.DataColumn columnVVTANAME1;
+
+            private global::System.Data.DataColumn columnVVTANAME2;
+
+            private global::System.Data.DataColumn columnVVTASTRASSE1;
+
+            private global::System.Data.DataColumn columnVVTASTRASSE2;
+
+            private global::System.Data.DataColumn columnVVTALAND;
+
+            private global::System.Data.DataColumn columnVVTAPLZ;
+
+            private global::System.Data.DataColumn columnVVTAORT;
+
+            private global::System.Data.DataColumn columnVVTABZ;
+
+            private global::System.Data.DataColumn columnVVTABZBEZ;
+
+            private global::System.Data.DataColumn columnVVTACOUNTY;
+
+            private global::System.Data.DataColumn columnVVTACITY;
+
+            private global::System.Data.DataColumn columnVVTKZVVERP;
+
+            private global::System.Data.DataColumn columnVVTPRIO;
+
+            private global::System.Data.DataColumn columnVVTKUNDLO;
+
+            private global::System.Data.DataColumn columnVVTKUNDLB;
+
+            private global::System.Data.DataColumn columnVVTKUNDLP;
+
+            private global::System.Data.DataColumn columnVVTKDBEZKZ;
+
+            private global::System.Data.DataColumn columnVVTREPOS;
+
+            private global::System.Data.DataColumn columnVVTVERS;
+
+            private global::System.Data.DataColumn columnVVTPARTIE;
+
+            private global::System.Data.DataColumn columnVVTPARTIEKZ;
+
+            private global::System.Data.DataColumn columnVVTRESTKZ;
+
+            private global::System.Data.DataColumn columnVVTFORT;
+
+            private global::System.Data.DataColumn columnVVTKDAUFTNR;
+
+            private global::System.Data.DataColumn columnVVTKDAUFDAT;
+
+            private global::System.Data.DataColumn columnVVTPOSTYP;
+
+            private global::System.Data.DataColumn columnVVTKUNDNR;
+
+            private global::System.Data.DataColumn columnVVTWERK;
+
+            private global::System.Data.DataColumn columnVVTABT;
+
+            private global::System.Data.DataColumn columnVVTWAKZ;
+
+            private global::System.Data.DataColumn columnVVTART;
+
+            private global::System.Data.DataColumn columnVVTVAR;
+
+            private global::System.Data.DataColumn columnVVTFARBE;
+
+            private global::System.Data.DataColumn columnVVTDESS;
+
+            private global::System.Data.DataColumn columnVVTCOL;
+
+            private global::System.Data.DataColumn columnVVTBESCH;
+
+            private global::System.Data.DataColumn columnVVTGROE;
+
+            private global::System.Data.DataColumn columnVVTAUFM;
+
+            private global::System.Data.DataColumn columnVVTSETKZ;
+
+            private global::System.Data.DataColumn columnVVTLOHNKD;
+
+            private global::System.Data.DataColumn columnVVTKOLL;
+
+            private global::System.Data.DataColumn columnVVTSANZSTK;
+
+            private global::System.Data.DataColumn columnVVTROHMTR;
+
+            private global::System.Data.DataColumn columnVVTBRUTTO;
+
+            private global::System.Data.DataColumn columnVVTNETTO;
+
+            private global::System.Data.DataColumn columnVVTVERDERB;
+
+            private global::System.Data.DataColumn columnVVTFOLGEMTR;
+
+            private global::System.Data.DataColumn columnVVTSOLLTEIL;
+
+            private global::System.Data.DataColumn columnVVTGEBNR;
+
+            private global::System.Data.DataColumn columnVVTPROGRP;
+
+            private global::System.Data.DataColumn columnVVTPLFDAT;
+
+            private global::System.Data.DataColumn columnVVTFBENID;
+
+            private global::System.Data.DataColumn columnVVTFDAT;
+
+            private global::System.Data.DataColumn columnVVTFZEIT;
+
+            private global::System.Data.DataColumn columnVVTVBDAT;
+
+            private global::System.Data.DataColumn columnVVTLIEFTERM;
+
+            private global::System.Data.DataColumn columnVVTEILAUS;
+
+            private global::System.Data.DataColumn columnVVTFRNETTO;
+
+            private global::System.Data.DataColumn columnVVTHUELTYP;
+
+            private global::System.Data.DataColumn columnVVTHUELGEW;
+
+            private global::System.Data.DataColumn columnVVTSPULEN;
+
+            private global::System.Data.DataColumn columnVVTNETKG;
+
+            private global::System.Data.DataColumn columnVVTFEUCHTEI;
+
+            private global::System.Data.DataColumn columnVVTFEUCHTES;
+
+            private global::System.Data.DataColumn columnVVTHGEWABZ;
+
+            private global::System.Data.DataColumn columnVVTANZPA;
+
+            private global::System.Data.DataColumn columnVVTTARA;
+
+            private global::System.Data.DataColumn columnVVTBRTGEW;
+
+            private global::System.Data.DataColumn columnVVTPACKTYP;
+
+            private global::System.Data.DataColumn columnVVTKREDLIM;
+
+            private global::System.Data.DataColumn columnVVTSWING;
+
+            private global::System.Data.DataColumn columnVVTRAITING;
+
+            private global::System.Data.DataColumn columnVVTVERSICH1;
+
+            private global::System.Data.DataColumn columnVVTVERSICH2;
+
+            private global::System.Data.DataColumn columnVVTVERSICH3;
+
+            private global::System.Data.DataColumn columnVVTVERSICH4;
+
+            private global::System.Data.DataColumn columnVVTVERSICH5;
+
+            private global::System.Data.DataColumn columnVVTVERSICH21;
+
+            private global::System.Data.DataColumn columnVVTVERSICH22;
+
+            private global::System.Data.DataColumn columnVVTVERSICH23;
+
+            private global::System.Data.DataColumn columnVVTVERSICH24;
+
+            private global::System.Data.DataColumn columnVVTVERSICH25;
+
+            private global::System.Data.DataColumn columnVVTKREDBIS;
+
+            private global::System.Data.DataColumn columnVVTKREDVON;
+
+            private global::System.Data.DataColumn columnVVTLUEBKZ;
+
+            private global::System.Data.DataColumn columnVVTFKNVS;
+
+            private global::System.Data.DataColumn columnVVTFKSPTD;
+
+            private global::System.Data.DataColumn columnVVTFKSPRD;
+
+            private global::System.Data.DataColumn columnVVTROHGEW;
+
+            private global::System.Data.DataColumn columnVVTFERGEW;
+
+            private global::System.Data.DataColumn columnVVTZUSTAND;
+
+            private global::System.Data.DataColumn columnVVTARTGRP;
+
+            private global::System.Data.DataColumn columnVVTARTABW;
+
+            private global::System.Data.DataColumn columnVVTAPOS;
+
+            private global::System.Data.DataColumn columnVVTAUFMSL;
+
+            private global::System.Data.DataColumn columnVVTZENSUR;
+
+            private global::System.Data.DataColumn columnVVTPOSEXT;
+
+            private global::System.Data.DataColumn columnVVTFILLER1;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public VVTLIEFDataTable() {
+                this.TableName = "VVTLIEF";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVTLIEFRowChangeEventHandler VVTLIEFRowChanging;

@@ -6,6 +6,557 @@ namespace DSTWBPACK {
     ///</summary>
     public partial class SETDSTWBPACK : global::System.Data.DataSet {
         public partial class TBPACKDataTable : global::System.Data.TypedTableBase<TBPACKRow> {
+            private global::System.Data.DataColumn columnWBBMANDANT;
+
+            private global::System.Data.DataColumn columnWBBRWKRS;
+
+            private global::System.Data.DataColumn columnWBBRWLFD;
+
+            private global::System.Data.DataColumn columnWBBPOS;
+
+            private global::System.Data.DataColumn columnWBBWERK;
+
+            private global::System.Data.DataColumn columnWBBABT;
+
+            private global::System.Data.DataColumn columnWBBKUNDNR;
+
+            private global::System.Data.DataColumn columnWBBSTKNR;
+
+            private global::System.Data.DataColumn columnWBBWAKZ;
+
+            private global::System.Data.DataColumn columnWBBART;
+
+            private global::System.Data.DataColumn columnWBBDESS;
+
+            private global::System.Data.DataColumn columnWBBCOLORIT;
+
+            private global::System.Data.DataColumn columnWBBFARBE;
+
+            private global::System.Data.DataColumn columnWBBBESCHICH;
+
+            private global::System.Data.DataColumn columnWBBVAR;
+
+            private global::System.Data.DataColumn columnWBBKOLL;
+
+            private global::System.Data.DataColumn columnWBBVKART;
+
+            private global::System.Data.DataColumn columnWBBVKFARBE;
+
+            private global::System.Data.DataColumn columnWBBARTABW;
+
+            private global::System.Data.DataColumn columnWBBARTKUNDNR;
+
+            private global::System.Data.DataColumn columnWBBENTWKZ;
+
+            private global::System.Data.DataColumn columnWBBSSTKLG;
+
+            private global::System.Data.DataColumn columnWBBSGEW;
+
+            private global::System.Data.DataColumn columnWBBSBRT;
+
+            private global::System.Data.DataColumn columnWBBISTKLG;
+
+            private global::System.Data.DataColumn columnWBBIGEW;
+
+            private global::System.Data.DataColumn columnWBBIBRT;
+
+            private global::System.Data.DataColumn columnWBBBRGEW;
+
+            private global::System.Data.DataColumn columnWBBDM;
+
+            private global::System.Data.DataColumn columnWBBVOL;
+
+            private global::System.Data.DataColumn columnWBBIGEWKZ;
+
+            private global::System.Data.DataColumn columnWBBIANZ;
+
+            private global::System.Data.DataColumn columnWBBMABRT1;
+
+            private global::System.Data.DataColumn columnWBBMASTKLG1;
+
+            private global::System.Data.DataColumn columnWBBMABRT2;
+
+            private global::System.Data.DataColumn columnWBBMASTKLG2;
+
+            private global::System.Data.DataColumn columnWBBMABRT3;
+
+            private global::System.Data.DataColumn columnWBBMASTKLG3;
+
+            private global::System.Data.DataColumn columnWBBMABRT4;
+
+            private global::System.Data.DataColumn columnWBBMASTKLG4;
+
+            private global::System.Data.DataColumn columnWBBMABRT5;
+
+            private global::System.Data.DataColumn columnWBBMASTKLG5;
+
+            private global::System.Data.DataColumn columnWBBINDAT;
+
+            private global::System.Data.DataColumn columnWBBINBSTMTR;
+
+            private global::System.Data.DataColumn columnWBBINBSTKG;
+
+            private global::System.Data.DataColumn columnWBBIPREIS;
+
+            private global::System.Data.DataColumn columnWBBWARSCH;
+
+            private global::System.Data.DataColumn columnWBBWDATUM;
+
+            private global::System.Data.DataColumn columnWBBWSCHICHT;
+
+            private global::System.Data.DataColumn columnWBBWMNRKRS;
+
+            private global::System.Data.DataColumn columnWBBWMLFDNR;
+
+            private global::System.Data.DataColumn columnWBBWMPOS;
+
+            private global::System.Data.DataColumn columnWBBRE;
+
+            private global::System.Data.DataColumn columnWBBRENETTO;
+
+            private global::System.Data.DataColumn columnWBBREVGUET;
+
+            private global::System.Data.DataColumn columnWBBRS;
+
+            private global::System.Data.DataColumn columnWBBRSNETTO;
+
+            private global::System.Data.DataColumn columnWBBRSVGUET;
+
+            private global::System.Data.DataColumn columnWBBVE;
+
+            private global::System.Data.DataColumn columnWBBVENETTO;
+
+            private global::System.Data.DataColumn columnWBBVEVGUET;
+
+            private global::System.Data.DataColumn columnWBBVS;
+
+            private global::System.Data.DataColumn columnWBBVSNETTO;
+
+            private global::System.Data.DataColumn columnWBBVSVGUET;
+
+            private global::System.Data.DataColumn columnWBBANZTEILE;
+
+            private global::System.Data.DataColumn columnWBBVERSION;
+
+            private global::System.Data.DataColumn columnWBBTAX;
+
+            private global::System.Data.DataColumn columnWBBZENSUR;
+
+            private global::System.Data.DataColumn columnWBBZENSURKZ;
+
+            private global::System.Data.DataColumn columnWBBUBRT;
+
+            private global::System.Data.DataColumn columnWBBZAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBNAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBZLNR;
+
+            private global::System.Data.DataColumn columnWBBAUFMSL;
+
+            private global::System.Data.DataColumn columnWBBZUSAM;
+
+            private global::System.Data.DataColumn columnWBBMAART;
+
+            private global::System.Data.DataColumn columnWBBPACKTYP;
+
+            private global::System.Data.DataColumn columnWBBROLLR;
+
+            private global::System.Data.DataColumn columnWBBAUFMPOS;
+
+            private global::System.Data.DataColumn columnWBBKONFKZ;
+
+            private global::System.Data.DataColumn columnWBBKETTELN;
+
+            private global::System.Data.DataColumn columnWBBSHSTK1;
+
+            private global::System.Data.DataColumn columnWBBSHBRT1;
+
+            private global::System.Data.DataColumn columnWBBSHSTKLG1;
+
+            private global::System.Data.DataColumn columnWBBSHSTK2;
+
+            private global::System.Data.DataColumn columnWBBSHBRT2;
+
+            private global::System.Data.DataColumn columnWBBSHSTKLG2;
+
+            private global::System.Data.DataColumn columnWBBSHSTK3;
+
+            private global::System.Data.DataColumn columnWBBSHBRT3;
+
+            private global::System.Data.DataColumn columnWBBSHSTKLG3;
+
+            private global::System.Data.DataColumn columnWBBSHSTK4;
+
+            private global::System.Data.DataColumn columnWBBSHBRT4;
+
+            private global::System.Data.DataColumn columnWBBSHSTKLG4;
+
+            private global::System.Data.DataColumn columnWBBSHSTK5;
+
+            private global::System.Data.DataColumn columnWBBSHBRT5;
+
+            private global::System.Data.DataColumn columnWBBSHSTKLG5;
+
+            private global::System.Data.DataColumn columnWBBSTKNRK;
+
+            private global::System.Data.DataColumn columnWBBLO;
+
+            private global::System.Data.DataColumn columnWBBLB;
+
+            private global::System.Data.DataColumn columnWBBKZ;
+
+            private global::System.Data.DataColumn columnWBBLP;
+
+            private global::System.Data.DataColumn columnWBBAUFBKZ;
+
+            private global::System.Data.DataColumn columnWBBGEBNR;
+
+            private global::System.Data.DataColumn columnWBBGEBPOS;
+
+            private global::System.Data.DataColumn columnWBBSPSTA;
+
+            private global::System.Data.DataColumn columnWBBSPGRD;
+
+            private global::System.Data.DataColumn columnWBBERLKZ;
+
+            private global::System.Data.DataColumn columnWBBAUFTYP;
+
+            private global::System.Data.DataColumn columnWBBAUFKRS;
+
+            private global::System.Data.DataColumn columnWBBAUFLFD;
+
+            private global::System.Data.DataColumn columnWBBAUFPOS;
+
+            private global::System.Data.DataColumn columnWBBTP;
+
+            private global::System.Data.DataColumn columnWBBFOLGE;
+
+            private global::System.Data.DataColumn columnWBBAFOLGEVON;
+
+            private global::System.Data.DataColumn columnWBBRAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBMAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBRSTKLG;
+
+            private global::System.Data.DataColumn columnWBBRGEW;
+
+            private global::System.Data.DataColumn columnWBBLGAE;
+
+            private global::System.Data.DataColumn columnWBBGEWAE;
+
+            private global::System.Data.DataColumn columnWBBPOOL;
+
+            private global::System.Data.DataColumn columnWBBAUTZU;
+
+            private global::System.Data.DataColumn columnWBBWDUPOS;
+
+            private global::System.Data.DataColumn columnWBBRBENID;
+
+            private global::System.Data.DataColumn columnWBBRDATB;
+
+            private global::System.Data.DataColumn columnWBBRDAT;
+
+            private global::System.Data.DataColumn columnWBBRBEM;
+
+            private global::System.Data.DataColumn columnWBBRKUNDNR;
+
+            private global::System.Data.DataColumn columnWBBDPART;
+
+            private global::System.Data.DataColumn columnWBBDPART2;
+
+            private global::System.Data.DataColumn columnWBBZUSTAND;
+
+            private global::System.Data.DataColumn columnWBBFARBN;
+
+            private global::System.Data.DataColumn columnWBBSPKZ;
+
+            private global::System.Data.DataColumn columnWBBCUKZ;
+
+            private global::System.Data.DataColumn columnWBBDISPOART;
+
+            private global::System.Data.DataColumn columnWBBDISPOVAR;
+
+            private global::System.Data.DataColumn columnWBBAUSFFRB;
+
+            private global::System.Data.DataColumn columnWBBAUSFGRI;
+
+            private global::System.Data.DataColumn columnWBBAUSFQUAL;
+
+            private global::System.Data.DataColumn columnWBBQUALST;
+
+            private global::System.Data.DataColumn columnWBBQPKT;
+
+            private global::System.Data.DataColumn columnWBBQPKTH;
+
+            private global::System.Data.DataColumn columnWBBQPKTL;
+
+            private global::System.Data.DataColumn columnWBBQPKTLH;
+
+            private global::System.Data.DataColumn columnWBBVB;
+
+            private global::System.Data.DataColumn columnWBBVG;
+
+            private global::System.Data.DataColumn columnWBBVLVB;
+
+            private global::System.Data.DataColumn columnWBBVLVG;
+
+            private global::System.Data.DataColumn columnWBBVLSACHB;
+
+            private global::System.Data.DataColumn columnWBBVLGEGEN;
+
+            private global::System.Data.DataColumn columnWBBPRKUNDNR;
+
+            private global::System.Data.DataColumn columnWBBGENNR;
+
+            private global::System.Data.DataColumn columnWBBELOA;
+
+            private global::System.Data.DataColumn columnWBBELOB;
+
+            private global::System.Data.DataColumn columnWBBURAUFKRS;
+
+            private global::System.Data.DataColumn columnWBBURAUFLFD;
+
+            private global::System.Data.DataColumn columnWBBURAUFPOS;
+
+            private global::System.Data.DataColumn columnWBBVKNPOS;
+
+            private global::System.Data.DataColumn columnWBBURLAND;
+
+            private global::System.Data.DataColumn columnWBBVERZKZ;
+
+            private global::System.Data.DataColumn columnWBBTSTKLG;
+
+            private global::System.Data.DataColumn columnWBBTANZ;
+
+            private global::System.Data.DataColumn columnWBBURPOS;
+
+            private global::System.Data.DataColumn columnWBBTEILPOS;
+
+            private global::System.Data.DataColumn columnWBBECKZ;
+
+            private global::System.Data.DataColumn columnWBBTLGAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBZMT;
+
+            private global::System.Data.DataColumn columnWBBANZSNT;
+
+            private global::System.Data.DataColumn columnWBBTLBRT;
+
+            private global::System.Data.DataColumn columnWBBTLSTKLG;
+
+            private global::System.Data.DataColumn columnWBBTLRICHT;
+
+            private global::System.Data.DataColumn columnWBBDRKZ1;
+
+            private global::System.Data.DataColumn columnWBBDRKZ2;
+
+            private global::System.Data.DataColumn columnWBBEINDAT;
+
+            private global::System.Data.DataColumn columnWBBWSTKLG;
+
+            private global::System.Data.DataColumn columnWBBWBRT;
+
+            private global::System.Data.DataColumn columnWBBWBMNRKRS;
+
+            private global::System.Data.DataColumn columnWBBWBMLFDNR;
+
+            private global::System.Data.DataColumn columnWBBWBMPOS;
+
+            private global::System.Data.DataColumn columnWBBSCHUSS;
+
+            private global::System.Data.DataColumn columnWBBWERKE;
+
+            private global::System.Data.DataColumn columnWBBLIEF;
+
+            private global::System.Data.DataColumn columnWBBBAHN;
+
+            private global::System.Data.DataColumn columnWBBBAHNMAX;
+
+            private global::System.Data.DataColumn columnWBBWLO;
+
+            private global::System.Data.DataColumn columnWBBWLB;
+
+            private global::System.Data.DataColumn columnWBBWLP;
+
+            private global::System.Data.DataColumn columnWBBWAUFBKZ;
+
+            private global::System.Data.DataColumn columnWBBKANTE;
+
+            private global::System.Data.DataColumn columnWBBSOLLKZ;
+
+            private global::System.Data.DataColumn columnWBBMATAB;
+
+            private global::System.Data.DataColumn columnWBBWJJJJ;
+
+            private global::System.Data.DataColumn columnWBBWBNR;
+
+            private global::System.Data.DataColumn columnWBBFLZZUGDAT;
+
+            private global::System.Data.DataColumn columnWBBISTKLGFA;
+
+            private global::System.Data.DataColumn columnWBBISTKLGF;
+
+            private global::System.Data.DataColumn columnWBBFRTWSKZ;
+
+            private global::System.Data.DataColumn columnWBBLTPOS;
+
+            private global::System.Data.DataColumn columnWBBILGFBT;
+
+            private global::System.Data.DataColumn columnWBBILGRBT;
+
+            private global::System.Data.DataColumn columnWBBIBRTFV;
+
+            private global::System.Data.DataColumn columnWBBIBRTFB;
+
+            private global::System.Data.DataColumn columnWBBFEUCHTE;
+
+            private global::System.Data.DataColumn columnWBBLIEFSCH;
+
+            private global::System.Data.DataColumn columnWBBKDPART;
+
+            private global::System.Data.DataColumn columnWBBSCHLICHTEKZ;
+
+            private global::System.Data.DataColumn columnWBBASWAKZ;
+
+            private global::System.Data.DataColumn columnWBBASART;
+
+            private global::System.Data.DataColumn columnWBBASVAR;
+
+            private global::System.Data.DataColumn columnWBBFARBEALT;
+
+            private global::System.Data.DataColumn columnWBBCOLALT;
+
+            private global::System.Data.DataColumn columnWBBDESSALT;
+
+            private global::System.Data.DataColumn columnWBBBESALT;
+
+            private global::System.Data.DataColumn columnWBBZUSTANDA;
+
+            private global::System.Data.DataColumn columnWBBMASSKZ;
+
+            private global::System.Data.DataColumn columnWBBFJJJJ;
+
+            private global::System.Data.DataColumn columnWBBFBNR;
+
+            private global::System.Data.DataColumn columnWBBRETOURKZ;
+
+            private global::System.Data.DataColumn columnWBBREAUFKRS;
+
+            private global::System.Data.DataColumn columnWBBREAUFLFD;
+
+            private global::System.Data.DataColumn columnWBBREAUFPOS;
+
+            private global::System.Data.DataColumn columnWBBREAFOLGE;
+
+            private global::System.Data.DataColumn columnWBBTPA;
+
+            private global::System.Data.DataColumn columnWBBKOMMNR;
+
+            private global::System.Data.DataColumn columnWBBALIEFSCH;
+
+            private global::System.Data.DataColumn columnWBBPACKNR;
+
+            private global::System.Data.DataColumn columnWBBPACKAUTO;
+
+            private global::System.Data.DataColumn columnWBBRUEKZ;
+
+            private global::System.Data.DataColumn columnWBBURLB;
+
+            private global::System.Data.DataColumn columnWBBURLP;
+
+            private global::System.Data.DataColumn columnWBBURAKZ;
+
+            private global::System.Data.DataColumn columnWBBVERSDAT;
+
+            private global::System.Data.DataColumn columnWBBVERSANDKZ;
+
+            private global::System.Data.DataColumn columnWBBURLIEFSCH;
+
+            private global::System.Data.DataColumn columnWBBARECHNR;
+
+            private global::System.Data.DataColumn columnWBBFERTKZ;
+
+            private global::System.Data.DataColumn columnWBBEGKZ;
+
+            private global::System.Data.DataColumn columnWBBBEM;
+
+            private global::System.Data.DataColumn columnWBBTXSCHL;
+
+            private global::System.Data.DataColumn columnWBBHHK1;
+
+            private global::System.Data.DataColumn columnWBBHHK2;
+
+            private global::System.Data.DataColumn columnWBBHHK3;
+
+            private global::System.Data.DataColumn columnWBBHHK4;
+
+            private global::System.Data.DataColumn columnWBBHHK5;
+
+            private global::System.Data.DataColumn columnWBBHHK6;
+
+            private global::System.Data.DataColumn columnWBBHHK7;
+
+            private global::System.Data.DataColumn columnWBBHHK8;
+
+            private global::System.Data.DataColumn columnWBBHHK9;
+
+            private global::System.Data.DataColumn columnWBBHHK10;
+
+            private global::System.Data.DataColumn columnWBBHHKG;
+
+            private global::System.Data.DataColumn columnWBBAHK1;
+
+            private global::System.Data.DataColumn columnWBBAHK2;
+
+            private global::System.Data.DataColumn columnWBBAHK3;
+
+            private global::System.Data.DataColumn columnWBBAHK4;
+
+            private global::System.Data.DataColumn columnWBBAHK5;
+
+            private global::System.Data.DataColumn columnWBBAHK6;
+
+            private global::System.Data.DataColumn columnWBBAHK7;
+
+            private global::System.Data.DataColumn columnWBBAHK8;
+
+            private global::System.Data.DataColumn columnWBBAHK9;
+
+            private global::System.Data.DataColumn columnWBBAHK10;
+
+            private global::System.Data.DataColumn columnWBBAHKG;
+
+            private global::System.Data.DataColumn columnWBBABPZAB;
+
+            private global::System.Data.DataColumn columnWBBABDATAB;
+
+            private global::System.Data.DataColumn columnWBBNEUBEN;
+
+            private global::System.Data.DataColumn columnWBBNEUDAT;
+
+            private global::System.Data.DataColumn columnWBBAENDBEN;
+
+            private global::System.Data.DataColumn columnWBBAENDDAT;
+
+            private global::System.Data.DataColumn columnWBBAENDZL;
+
+            private global::System.Data.DataColumn columnWBBWS;
+
+            private global::System.Data.DataColumn columnWBBWSNO;
+
+            private global::System.Data.DataColumn columnWBBFILLER;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public TBPACKDataTable() {
+                this.TableName = "TBPACK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

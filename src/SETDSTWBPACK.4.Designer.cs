@@ -1,13 +1,5 @@
 namespace DSTWBPACK {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETDSTWBPACK")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETDSTWBPACK : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VKPOSDataTable : global::System.Data.TypedTableBase<VKPOSRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,6 +7,503 @@ namespace DSTWBPACK {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class VVLIEFDataTable : global::System.Data.TypedTableBase<VVLIEFRow> {
+            private global::System.Data.DataColumn columnVVMANDANT;
+
+            private global::System.Data.DataColumn columnVVLIEFSCH;
+
+            private global::System.Data.DataColumn columnVVLO;
+
+            private global::System.Data.DataColumn columnVVPRODST1;
+
+            private global::System.Data.DataColumn columnVVPRODST2;
+
+            private global::System.Data.DataColumn columnVVPRODST3;
+
+            private global::System.Data.DataColumn columnVVPRODST4;
+
+            private global::System.Data.DataColumn columnVVPRODST5;
+
+            private global::System.Data.DataColumn columnVVPRODST6;
+
+            private global::System.Data.DataColumn columnVVPRODST7;
+
+            private global::System.Data.DataColumn columnVVPRODST8;
+
+            private global::System.Data.DataColumn columnVVPRODST9;
+
+            private global::System.Data.DataColumn columnVVLIEFSCHTYP;
+
+            private global::System.Data.DataColumn columnVVKZINLEXP;
+
+            private global::System.Data.DataColumn columnVVSTATUS;
+
+            private global::System.Data.DataColumn columnVVVERSART;
+
+            private global::System.Data.DataColumn columnVVSPED;
+
+            private global::System.Data.DataColumn columnVVVERSARTU;
+
+            private global::System.Data.DataColumn columnVVSPEDU;
+
+            private global::System.Data.DataColumn columnVVVERSARTV;
+
+            private global::System.Data.DataColumn columnVVSPEDV;
+
+            private global::System.Data.DataColumn columnVVEBDAT;
+
+            private global::System.Data.DataColumn columnVVKZEBBUCH;
+
+            private global::System.Data.DataColumn columnVVLAND;
+
+            private global::System.Data.DataColumn columnVVPLZ;
+
+            private global::System.Data.DataColumn columnVVORT;
+
+            private global::System.Data.DataColumn columnVVBZ;
+
+            private global::System.Data.DataColumn columnVVBZBEZ;
+
+            private global::System.Data.DataColumn columnVVCOUNTY;
+
+            private global::System.Data.DataColumn columnVVCITY;
+
+            private global::System.Data.DataColumn columnVVAVISNR;
+
+            private global::System.Data.DataColumn columnVVFBR;
+
+            private global::System.Data.DataColumn columnVVLIEFBED;
+
+            private global::System.Data.DataColumn columnVVKZKOSTBER;
+
+            private global::System.Data.DataColumn columnVVLANDU;
+
+            private global::System.Data.DataColumn columnVVPLZU;
+
+            private global::System.Data.DataColumn columnVVORTU;
+
+            private global::System.Data.DataColumn columnVVBZU;
+
+            private global::System.Data.DataColumn columnVVBZBEZU;
+
+            private global::System.Data.DataColumn columnVVCOUNTYU;
+
+            private global::System.Data.DataColumn columnVVCITYU;
+
+            private global::System.Data.DataColumn columnVVLIEFSCHGRP;
+
+            private global::System.Data.DataColumn columnVVVERSDAT;
+
+            private global::System.Data.DataColumn columnVVLIEFDAT;
+
+            private global::System.Data.DataColumn columnVVFIXDAT;
+
+            private global::System.Data.DataColumn columnVVVERPART;
+
+            private global::System.Data.DataColumn columnVVGUETERNR;
+
+            private global::System.Data.DataColumn columnVVKZEINZEL;
+
+            private global::System.Data.DataColumn columnVVEINZTARA;
+
+            private global::System.Data.DataColumn columnVVEINZBRUT;
+
+            private global::System.Data.DataColumn columnVVEINZNET;
+
+            private global::System.Data.DataColumn columnVVANZ;
+
+            private global::System.Data.DataColumn columnVVTARA;
+
+            private global::System.Data.DataColumn columnVVBRUTTO;
+
+            private global::System.Data.DataColumn columnVVNETTO;
+
+            private global::System.Data.DataColumn columnVVVOLUMEN;
+
+            private global::System.Data.DataColumn columnVVANZSTK;
+
+            private global::System.Data.DataColumn columnVVNETMTR;
+
+            private global::System.Data.DataColumn columnVVWERT;
+
+            private global::System.Data.DataColumn columnVVLB1;
+
+            private global::System.Data.DataColumn columnVVANZPAL1;
+
+            private global::System.Data.DataColumn columnVVANZAPAL1;
+
+            private global::System.Data.DataColumn columnVVANZRPAL1;
+
+            private global::System.Data.DataColumn columnVVLB2;
+
+            private global::System.Data.DataColumn columnVVANZPAL2;
+
+            private global::System.Data.DataColumn columnVVANZAPAL2;
+
+            private global::System.Data.DataColumn columnVVANZRPAL2;
+
+            private global::System.Data.DataColumn columnVVLB3;
+
+            private global::System.Data.DataColumn columnVVANZPAL3;
+
+            private global::System.Data.DataColumn columnVVANZAPAL3;
+
+            private global::System.Data.DataColumn columnVVANZRPAL3;
+
+            private global::System.Data.DataColumn columnVVKOLP;
+
+            private global::System.Data.DataColumn columnVVVPLP;
+
+            private global::System.Data.DataColumn columnVVTPSTA;
+
+            private global::System.Data.DataColumn columnVVTPMA1;
+
+            private global::System.Data.DataColumn columnVVTPMAANZ1;
+
+            private global::System.Data.DataColumn columnVVTPMA2;
+
+            private global::System.Data.DataColumn columnVVTPMAANZ2;
+
+            private global::System.Data.DataColumn columnVVGTBS;
+
+            private global::System.Data.DataColumn columnVVGTBK;
+
+            private global::System.Data.DataColumn columnVVKM1;
+
+            private global::System.Data.DataColumn columnVVGTBZ;
+
+            private global::System.Data.DataColumn columnVVKM2;
+
+            private global::System.Data.DataColumn columnVVTARIF1;
+
+            private global::System.Data.DataColumn columnVVORTKL1;
+
+            private global::System.Data.DataColumn columnVVFRPFL1;
+
+            private global::System.Data.DataColumn columnVVLAKL1;
+
+            private global::System.Data.DataColumn columnVVFRSATZ1;
+
+            private global::System.Data.DataColumn columnVVFRERRECH1;
+
+            private global::System.Data.DataColumn columnVVMARGEP1;
+
+            private global::System.Data.DataColumn columnVVMARGEA1;
+
+            private global::System.Data.DataColumn columnVVSUMME1;
+
+            private global::System.Data.DataColumn columnVVTARIF2;
+
+            private global::System.Data.DataColumn columnVVORTKL2;
+
+            private global::System.Data.DataColumn columnVVFRPFL2;
+
+            private global::System.Data.DataColumn columnVVLAKL2;
+
+            private global::System.Data.DataColumn columnVVFRSATZ2;
+
+            private global::System.Data.DataColumn columnVVFRERRECH2;
+
+            private global::System.Data.DataColumn columnVVMARGEP2;
+
+            private global::System.Data.DataColumn columnVVMARGEA2;
+
+            private global::System.Data.DataColumn columnVVSUMME2;
+
+            private global::System.Data.DataColumn columnVVTARIF3;
+
+            private global::System.Data.DataColumn columnVVORTKL3;
+
+            private global::System.Data.DataColumn columnVVFRPFL3;
+
+            private global::System.Data.DataColumn columnVVLAKL3;
+
+            private global::System.Data.DataColumn columnVVFRSATZ3;
+
+            private global::System.Data.DataColumn columnVVFRERRECH3;
+
+            private global::System.Data.DataColumn columnVVMARGEP3;
+
+            private global::System.Data.DataColumn columnVVMARGEA3;
+
+            private global::System.Data.DataColumn columnVVSUMME3;
+
+            private global::System.Data.DataColumn columnVVPRAEMIEV;
+
+            private global::System.Data.DataColumn columnVVPOLICE;
+
+            private global::System.Data.DataColumn columnVVGDATBIS;
+
+            private global::System.Data.DataColumn columnVVWERTV;
+
+            private global::System.Data.DataColumn columnVVWAEHRSLV;
+
+            private global::System.Data.DataColumn columnVVNEBENKO;
+
+            private global::System.Data.DataColumn columnVVWAEHRSLN;
+
+            private global::System.Data.DataColumn columnVVNACHNA;
+
+            private global::System.Data.DataColumn columnVVFESTBETR;
+
+            private global::System.Data.DataColumn columnVVVERZOLLT;
+
+            private global::System.Data.DataColumn columnVVKZABRFR;
+
+            private global::System.Data.DataColumn columnVVZAHLART;
+
+            private global::System.Data.DataColumn columnVVZAHLBED;
+
+            private global::System.Data.DataColumn columnVVKZLSPERR;
+
+            private global::System.Data.DataColumn columnVVANAME1;
+
+            private global::System.Data.DataColumn columnVVANAME2;
+
+            private global::System.Data.DataColumn columnVVASTRASSE;
+
+            private global::System.Data.DataColumn columnVVASTRASSE2;
+
+            private global::System.Data.DataColumn columnVVALAND;
+
+            private global::System.Data.DataColumn columnVVAPLZ;
+
+            private global::System.Data.DataColumn columnVVAORT;
+
+            private global::System.Data.DataColumn columnVVABZ;
+
+            private global::System.Data.DataColumn columnVVABZBEZ;
+
+            private global::System.Data.DataColumn columnVVACOUNTY;
+
+            private global::System.Data.DataColumn columnVVACITY;
+
+            private global::System.Data.DataColumn columnVVKUNDNRV;
+
+            private global::System.Data.DataColumn columnVVADRSLV;
+
+            private global::System.Data.DataColumn columnVVKUNDNRE;
+
+            private global::System.Data.DataColumn columnVVEMPFKZ;
+
+            private global::System.Data.DataColumn columnVVADRSLL;
+
+            private global::System.Data.DataColumn columnVVADRSLO;
+
+            private global::System.Data.DataColumn columnVVKUNDNRVF;
+
+            private global::System.Data.DataColumn columnVVADRSLKVF;
+
+            private global::System.Data.DataColumn columnVVADRSLLVF;
+
+            private global::System.Data.DataColumn columnVVKUNDNRR;
+
+            private global::System.Data.DataColumn columnVVADRSLKR;
+
+            private global::System.Data.DataColumn columnVVADRSLLR;
+
+            private global::System.Data.DataColumn columnVVKUNDNRF;
+
+            private global::System.Data.DataColumn columnVVADRSLKF;
+
+            private global::System.Data.DataColumn columnVVADRSLLF;
+
+            private global::System.Data.DataColumn columnVVANTEILF;
+
+            private global::System.Data.DataColumn columnVVPI;
+
+            private global::System.Data.DataColumn columnVVET;
+
+            private global::System.Data.DataColumn columnVVLS;
+
+            private global::System.Data.DataColumn columnVVPA;
+
+            private global::System.Data.DataColumn columnVVLA;
+
+            private global::System.Data.DataColumn columnVVFR;
+
+            private global::System.Data.DataColumn columnVVAV;
+
+            private global::System.Data.DataColumn columnVVDECKBLATT;
+
+            private global::System.Data.DataColumn columnVVLIEFSCHPOS;
+
+            private global::System.Data.DataColumn columnVVLPACKNR;
+
+            private global::System.Data.DataColumn columnVVANZTLIEF;
+
+            private global::System.Data.DataColumn columnVVANZTLIEFR;
+
+            private global::System.Data.DataColumn columnVVANZTLIEFB;
+
+            private global::System.Data.DataColumn columnVVLIEFTERM;
+
+            private global::System.Data.DataColumn columnVVFRACHTBE;
+
+            private global::System.Data.DataColumn columnVVVB;
+
+            private global::System.Data.DataColumn columnVVKZKUNDV;
+
+            private global::System.Data.DataColumn columnVVZONE;
+
+            private global::System.Data.DataColumn columnVVKGBIS;
+
+            private global::System.Data.DataColumn columnVVKDVKL;
+
+            private global::System.Data.DataColumn columnVVADRSLLUR;
+
+            private global::System.Data.DataColumn columnVVVALUTA;
+
+            private global::System.Data.DataColumn columnVVVALDAT;
+
+            private global::System.Data.DataColumn columnVVEKON;
+
+            private global::System.Data.DataColumn columnVVVERSIBE;
+
+            private global::System.Data.DataColumn columnVVVSTK;
+
+            private global::System.Data.DataColumn columnVVLSTKPA;
+
+            private global::System.Data.DataColumn columnVVPAUFKRS;
+
+            private global::System.Data.DataColumn columnVVPAUFLFD;
+
+            private global::System.Data.DataColumn columnVVPAUFPOS;
+
+            private global::System.Data.DataColumn columnVVVERPKOST;
+
+            private global::System.Data.DataColumn columnVVKOSTBGR;
+
+            private global::System.Data.DataColumn columnVVVERPKOSTE;
+
+            private global::System.Data.DataColumn columnVVLIEFNR;
+
+            private global::System.Data.DataColumn columnVVRENR;
+
+            private global::System.Data.DataColumn columnVVREPOS;
+
+            private global::System.Data.DataColumn columnVVREDAT;
+
+            private global::System.Data.DataColumn columnVVFRNETTO;
+
+            private global::System.Data.DataColumn columnVVFRKSTA;
+
+            private global::System.Data.DataColumn columnVVZOLLPAP;
+
+            private global::System.Data.DataColumn columnVVPROGRP;
+
+            private global::System.Data.DataColumn columnVVUEBKZ;
+
+            private global::System.Data.DataColumn columnVVDROFT;
+
+            private global::System.Data.DataColumn columnVVKREDLIM;
+
+            private global::System.Data.DataColumn columnVVSWING;
+
+            private global::System.Data.DataColumn columnVVRAITING;
+
+            private global::System.Data.DataColumn columnVVVERS;
+
+            private global::System.Data.DataColumn columnVVKREDBIS;
+
+            private global::System.Data.DataColumn columnVVKREDVON;
+
+            private global::System.Data.DataColumn columnVVLUEBKZ;
+
+            private global::System.Data.DataColumn columnVVFRDAT;
+
+            private global::System.Data.DataColumn columnVVFRZEIT;
+
+            private global::System.Data.DataColumn columnVVFRBENID;
+
+            private global::System.Data.DataColumn columnVVKUNDNRRE;
+
+            private global::System.Data.DataColumn columnVVLIEFART;
+
+            private global::System.Data.DataColumn columnVVKTRANSDAT;
+
+            private global::System.Data.DataColumn columnVVKTRANSUHR;
+
+            private global::System.Data.DataColumn columnVVKTRANSBEN;
+
+            private global::System.Data.DataColumn columnVVKTRANSSTA;
+
+            private global::System.Data.DataColumn columnVVSTRANSDATA;
+
+            private global::System.Data.DataColumn columnVVSTRANSUHRA;
+
+            private global::System.Data.DataColumn columnVVSTRANSERL;
+
+            private global::System.Data.DataColumn columnVVSTRANSDATE;
+
+            private global::System.Data.DataColumn columnVVSTRANSUHRE;
+
+            private global::System.Data.DataColumn columnVVETRANSDAT;
+
+            private global::System.Data.DataColumn columnVVETRANSUHR;
+
+            private global::System.Data.DataColumn columnVVETRANSBEN;
+
+            private global::System.Data.DataColumn columnVVAKTKZ;
+
+            private global::System.Data.DataColumn columnVVPSTKKZ;
+
+            private global::System.Data.DataColumn columnVVANZVP;
+
+            private global::System.Data.DataColumn columnVVWAEHRSL;
+
+            private global::System.Data.DataColumn columnVVHWAEHRSL;
+
+            private global::System.Data.DataColumn columnVVHEUROKURS;
+
+            private global::System.Data.DataColumn columnVVHEUROKURSVK;
+
+            private global::System.Data.DataColumn columnVVFEUROKURS;
+
+            private global::System.Data.DataColumn columnVVFEUROKURSVK;
+
+            private global::System.Data.DataColumn columnVVLOHNKD;
+
+            private global::System.Data.DataColumn columnVVARCHKZ;
+
+            private global::System.Data.DataColumn columnVVARCHDAT;
+
+            private global::System.Data.DataColumn columnVVARCHBEL;
+
+            private global::System.Data.DataColumn columnVVSEQUNO;
+
+            private global::System.Data.DataColumn columnVVLFDPN;
+
+            private global::System.Data.DataColumn columnVVARTGRP;
+
+            private global::System.Data.DataColumn columnVVAETINEU;
+
+            private global::System.Data.DataColumn columnVVPTARIF;
+
+            private global::System.Data.DataColumn columnVVANSPRECH;
+
+            private global::System.Data.DataColumn columnVVANSPZUS;
+
+            private global::System.Data.DataColumn columnVVFILLER;
+
+            private global::System.Data.DataColumn columnVVAENDZL;
+
+            private global::System.Data.DataColumn columnVVAENDBEN;
+
+            private global::System.Data.DataColumn columnVVAENDDAT;
+
+            private global::System.Data.DataColumn columnVVNEUBEN;
+
+            private global::System.Data.DataColumn columnVVNEUDAT;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public VVLIEFDataTable() {
+                this.TableName = "VVLIEF";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

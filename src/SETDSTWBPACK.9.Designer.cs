@@ -11,6 +11,115 @@ namespace DSTWBPACK {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class VVPACKDataTable : global::System.Data.TypedTableBase<VVPACKRow> {
+            private global::System.Data.DataColumn columnVVPMANDANT;
+
+            private global::System.Data.DataColumn columnVVPLIEFSCH;
+
+            private global::System.Data.DataColumn columnVVPPACKNR;
+
+            private global::System.Data.DataColumn columnVVPAENDZL;
+
+            private global::System.Data.DataColumn columnVVPAENDBEN;
+
+            private global::System.Data.DataColumn columnVVPAENDDAT;
+
+            private global::System.Data.DataColumn columnVVPUEBLIEFSCH;
+
+            private global::System.Data.DataColumn columnVVPINPACKNR;
+
+            private global::System.Data.DataColumn columnVVPPADNR;
+
+            private global::System.Data.DataColumn columnVVPPACKTYP;
+
+            private global::System.Data.DataColumn columnVVPBRUTTO;
+
+            private global::System.Data.DataColumn columnVVPNETTO;
+
+            private global::System.Data.DataColumn columnVVPTARA;
+
+            private global::System.Data.DataColumn columnVVPWERT;
+
+            private global::System.Data.DataColumn columnVVPFRACHTBE;
+
+            private global::System.Data.DataColumn columnVVPZUSCHLAG;
+
+            private global::System.Data.DataColumn columnVVPFRNETTO;
+
+            private global::System.Data.DataColumn columnVVPNEBENKO;
+
+            private global::System.Data.DataColumn columnVVPWAEHRSLN;
+
+            private global::System.Data.DataColumn columnVVPLIEFNR;
+
+            private global::System.Data.DataColumn columnVVPRENR;
+
+            private global::System.Data.DataColumn columnVVPREPOS;
+
+            private global::System.Data.DataColumn columnVVPREDAT;
+
+            private global::System.Data.DataColumn columnVVPTPMA;
+
+            private global::System.Data.DataColumn columnVVPTPMNR;
+
+            private global::System.Data.DataColumn columnVVPPORTO;
+
+            private global::System.Data.DataColumn columnVVPRAUFKRS;
+
+            private global::System.Data.DataColumn columnVVPRAUFLFD;
+
+            private global::System.Data.DataColumn columnVVPRAUFPOS;
+
+            private global::System.Data.DataColumn columnVVPTEILNR;
+
+            private global::System.Data.DataColumn columnVVPVOLUMEN;
+
+            private global::System.Data.DataColumn columnVVPLAENGE;
+
+            private global::System.Data.DataColumn columnVVPBREITE;
+
+            private global::System.Data.DataColumn columnVVPHOEHE;
+
+            private global::System.Data.DataColumn columnVVPKZMANUELL;
+
+            private global::System.Data.DataColumn columnVVPHUELGEW;
+
+            private global::System.Data.DataColumn columnVVPHANGEW;
+
+            private global::System.Data.DataColumn columnVVPSPULEN;
+
+            private global::System.Data.DataColumn columnVVPPKDNR;
+
+            private global::System.Data.DataColumn columnVVPGEWGEW;
+
+            private global::System.Data.DataColumn columnVVPENDE;
+
+            private global::System.Data.DataColumn columnVVPSHIPM;
+
+            private global::System.Data.DataColumn columnVVPAUTOPN;
+
+            private global::System.Data.DataColumn columnVVPSERVICE;
+
+            private global::System.Data.DataColumn columnVVPOHNEBST;
+
+            private global::System.Data.DataColumn columnVVPFILLER;
+
+            private VVPACKRowChangeEventHandler af;
+
+            private VVPACKRowChangeEventHandler ag;
+
+            private VVPACKRowChangeEventHandler ah;
+
+            private VVPACKRowChangeEventHandler ai;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public VVPACKDataTable() {
+                this.TableName = "VVPACK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowDeleted {
                 add {

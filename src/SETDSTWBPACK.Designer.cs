@@ -2,16 +2,447 @@ namespace DSTWBPACK {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETDSTWBPACK")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETDSTWBPACK : global::System.Data.DataSet {
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class VKKOPFDataTable : global::System.Data.TypedTableBase<VKKOPFRow> {
+            private global::System.Data.DataColumn columnVKKMANDANT;
+
+            private global::System.Data.DataColumn columnVKKSA;
+
+            private global::System.Data.DataColumn columnVKKAUFKRS;
+
+            private global::System.Data.DataColumn columnVKKAUFLFD;
+
+            private global::System.Data.DataColumn columnVKKAENDST;
+
+            private global::System.Data.DataColumn columnVKKAENDZL;
+
+            private global::System.Data.DataColumn columnVKKAENDBEN;
+
+            private global::System.Data.DataColumn columnVKKAENDDAT;
+
+            private global::System.Data.DataColumn columnVKKNEUBEN;
+
+            private global::System.Data.DataColumn columnVKKNEUDAT;
+
+            private global::System.Data.DataColumn columnVKKAESTAT;
+
+            private global::System.Data.DataColumn columnVKKAUFART;
+
+            private global::System.Data.DataColumn columnVKKKUNDNR;
+
+            private global::System.Data.DataColumn columnVKKVB;
+
+            private global::System.Data.DataColumn columnVKKVG;
+
+            private global::System.Data.DataColumn columnVKKADRSL;
+
+            private global::System.Data.DataColumn columnVKKVERBNR;
+
+            private global::System.Data.DataColumn columnVKKZENTR;
+
+            private global::System.Data.DataColumn columnVKKZENTRR;
+
+            private global::System.Data.DataColumn columnVKKKREDKDNR;
+
+            private global::System.Data.DataColumn columnVKKKDARTBEZ;
+
+            private global::System.Data.DataColumn columnVKKORDER;
+
+            private global::System.Data.DataColumn columnVKKANSPRECH;
+
+            private global::System.Data.DataColumn columnVKKANSPZUS;
+
+            private global::System.Data.DataColumn columnVKKBESTNR;
+
+            private global::System.Data.DataColumn columnVKKBESTDAT;
+
+            private global::System.Data.DataColumn columnVKKGLTVON;
+
+            private global::System.Data.DataColumn columnVKKGLTBIS;
+
+            private global::System.Data.DataColumn columnVKKETAB;
+
+            private global::System.Data.DataColumn columnVKKBESTSB;
+
+            private global::System.Data.DataColumn columnVKKAEDAT;
+
+            private global::System.Data.DataColumn columnVKKSACHBE;
+
+            private global::System.Data.DataColumn columnVKKPRGRP;
+
+            private global::System.Data.DataColumn columnVKKPRGRPV;
+
+            private global::System.Data.DataColumn columnVKKPRGRPZ;
+
+            private global::System.Data.DataColumn columnVKKPRGRPSTD;
+
+            private global::System.Data.DataColumn columnVKKPROJNR;
+
+            private global::System.Data.DataColumn columnVKKVKART;
+
+            private global::System.Data.DataColumn columnVKKKUNDNRST;
+
+            private global::System.Data.DataColumn columnVKKABNGRPST;
+
+            private global::System.Data.DataColumn columnVKKGLOBAL;
+
+            private global::System.Data.DataColumn columnVKKKOMENGE;
+
+            private global::System.Data.DataColumn columnVKKEINGET;
+
+            private global::System.Data.DataColumn columnVKKOFFEN;
+
+            private global::System.Data.DataColumn columnVKKEINGETOV;
+
+            private global::System.Data.DataColumn columnVKKEINGETPO;
+
+            private global::System.Data.DataColumn columnVKKCORQTY;
+
+            private global::System.Data.DataColumn columnVKKLIMGWO;
+
+            private global::System.Data.DataColumn columnVKKMEEH;
+
+            private global::System.Data.DataColumn columnVKKMEEHGRP;
+
+            private global::System.Data.DataColumn columnVKKMEEHFKT;
+
+            private global::System.Data.DataColumn columnVKKKOMENGET1;
+
+            private global::System.Data.DataColumn columnVKKKOMENGET2;
+
+            private global::System.Data.DataColumn columnVKKKOMENGET3;
+
+            private global::System.Data.DataColumn columnVKKKOMENGET4;
+
+            private global::System.Data.DataColumn columnVKKEINTT1;
+
+            private global::System.Data.DataColumn columnVKKEINTT2;
+
+            private global::System.Data.DataColumn columnVKKEINTT3;
+
+            private global::System.Data.DataColumn columnVKKEINTT4;
+
+            private global::System.Data.DataColumn columnVKKOFFENT1;
+
+            private global::System.Data.DataColumn columnVKKOFFENT2;
+
+            private global::System.Data.DataColumn columnVKKOFFENT3;
+
+            private global::System.Data.DataColumn columnVKKOFFENT4;
+
+            private global::System.Data.DataColumn columnVKKEINTTOV1;
+
+            private global::System.Data.DataColumn columnVKKEINTTOV2;
+
+            private global::System.Data.DataColumn columnVKKEINTTOV3;
+
+            private global::System.Data.DataColumn columnVKKEINTTOV4;
+
+            private global::System.Data.DataColumn columnVKKEINTTPO1;
+
+            private global::System.Data.DataColumn columnVKKEINTTPO2;
+
+            private global::System.Data.DataColumn columnVKKEINTTPO3;
+
+            private global::System.Data.DataColumn columnVKKEINTTPO4;
+
+            private global::System.Data.DataColumn columnVKKCORQTYT1;
+
+            private global::System.Data.DataColumn columnVKKCORQTYT2;
+
+            private global::System.Data.DataColumn columnVKKCORQTYT3;
+
+            private global::System.Data.DataColumn columnVKKCORQTYT4;
+
+            private global::System.Data.DataColumn columnVKKLIMGWOT1;
+
+            private global::System.Data.DataColumn columnVKKLIMGWOT2;
+
+            private global::System.Data.DataColumn columnVKKLIMGWOT3;
+
+            private global::System.Data.DataColumn columnVKKLIMGWOT4;
+
+            private global::System.Data.DataColumn columnVKKRSTBEZ;
+
+            private global::System.Data.DataColumn columnVKKOPTION;
+
+            private global::System.Data.DataColumn columnVKKOPTANBIS;
+
+            private global::System.Data.DataColumn columnVKKOPTANAM;
+
+            private global::System.Data.DataColumn columnVKKDECKPROZ;
+
+            private global::System.Data.DataColumn columnVKKWDECKDAT;
+
+            private global::System.Data.DataColumn columnVKKUEBEINT;
+
+            private global::System.Data.DataColumn columnVKKMINBEST;
+
+            private global::System.Data.DataColumn columnVKKMAXBEST;
+
+            private global::System.Data.DataColumn columnVKKSCHRAST;
+
+            private global::System.Data.DataColumn columnVKKGESMENGE1;
+
+            private global::System.Data.DataColumn columnVKKGESMENGE2;
+
+            private global::System.Data.DataColumn columnVKKGESMENGE3;
+
+            private global::System.Data.DataColumn columnVKKGESMENGE4;
+
+            private global::System.Data.DataColumn columnVKKGESWERT;
+
+            private global::System.Data.DataColumn columnVKKCOVPRC;
+
+            private global::System.Data.DataColumn columnVKKAKKREDNR;
+
+            private global::System.Data.DataColumn columnVKKGESSTA;
+
+            private global::System.Data.DataColumn columnVKKKDSTA;
+
+            private global::System.Data.DataColumn columnVKKAUFSTA;
+
+            private global::System.Data.DataColumn columnVKKPOSSTA;
+
+            private global::System.Data.DataColumn columnVKKSTA4;
+
+            private global::System.Data.DataColumn columnVKKKURS;
+
+            private global::System.Data.DataColumn columnVKKBETRAG;
+
+            private global::System.Data.DataColumn columnVKKVKURS;
+
+            private global::System.Data.DataColumn columnVKKVBETRAG;
+
+            private global::System.Data.DataColumn columnVKKSCHWPLU;
+
+            private global::System.Data.DataColumn columnVKKSCHWMIN;
+
+            private global::System.Data.DataColumn columnVKKHWAEHRSL;
+
+            private global::System.Data.DataColumn columnVKKHEUROKURS;
+
+            private global::System.Data.DataColumn columnVKKHEUROKURSVK;
+
+            private global::System.Data.DataColumn columnVKKFEUROKURS;
+
+            private global::System.Data.DataColumn columnVKKFEUROKURSVK;
+
+            private global::System.Data.DataColumn columnVKKALTWAEHR;
+
+            private global::System.Data.DataColumn columnVKKALTWAEHRF;
+
+            private global::System.Data.DataColumn columnVKKVALUTA;
+
+            private global::System.Data.DataColumn columnVKKVALDAT;
+
+            private global::System.Data.DataColumn columnVKKWAEHRSL;
+
+            private global::System.Data.DataColumn columnVKKZAHLBED;
+
+            private global::System.Data.DataColumn columnVKKEKON;
+
+            private global::System.Data.DataColumn columnVKKKDVKL;
+
+            private global::System.Data.DataColumn columnVKKLIEFBED;
+
+            private global::System.Data.DataColumn columnVKKLANDU;
+
+            private global::System.Data.DataColumn columnVKKPLZU;
+
+            private global::System.Data.DataColumn columnVKKORTU;
+
+            private global::System.Data.DataColumn columnVKKBZU;
+
+            private global::System.Data.DataColumn columnVKKBZBEZU;
+
+            private global::System.Data.DataColumn columnVKKCOUNTYU;
+
+            private global::System.Data.DataColumn columnVKKCITYU;
+
+            private global::System.Data.DataColumn columnVKKLIEFKOMP;
+
+            private global::System.Data.DataColumn columnVKKVERSART;
+
+            private global::System.Data.DataColumn columnVKKSPED;
+
+            private global::System.Data.DataColumn columnVKKZUSATZ;
+
+            private global::System.Data.DataColumn columnVKKDRBEST;
+
+            private global::System.Data.DataColumn columnVKKBSTDAT;
+
+            private global::System.Data.DataColumn columnVKKANGETEXT;
+
+            private global::System.Data.DataColumn columnVKKANGEWIE;
+
+            private global::System.Data.DataColumn columnVKKBESTTEXT;
+
+            private global::System.Data.DataColumn columnVKKBESTWIE;
+
+            private global::System.Data.DataColumn columnVKKLIEFTEXT;
+
+            private global::System.Data.DataColumn columnVKKLIEFWIE;
+
+            private global::System.Data.DataColumn columnVKKRECHTEXT;
+
+            private global::System.Data.DataColumn columnVKKRECHWIE;
+
+            private global::System.Data.DataColumn columnVKKLVORTEXT;
+
+            private global::System.Data.DataColumn columnVKKLVORWIE;
+
+            private global::System.Data.DataColumn columnVKKIVVTTEXT;
+
+            private global::System.Data.DataColumn columnVKKIVVTWIE;
+
+            private global::System.Data.DataColumn columnVKKIVDITEXT;
+
+            private global::System.Data.DataColumn columnVKKIVDIWIE;
+
+            private global::System.Data.DataColumn columnVKKAGT;
+
+            private global::System.Data.DataColumn columnVKKANGEALLG;
+
+            private global::System.Data.DataColumn columnVKKBESTALLG;
+
+            private global::System.Data.DataColumn columnVKKLIEFALLG;
+
+            private global::System.Data.DataColumn columnVKKRECHALLG;
+
+            private global::System.Data.DataColumn columnVKKLVORALLG;
+
+            private global::System.Data.DataColumn columnVKKIVVTALLG;
+
+            private global::System.Data.DataColumn columnVKKIVDIALLG;
+
+            private global::System.Data.DataColumn columnVKKANL1TXT;
+
+            private global::System.Data.DataColumn columnVKKANL2TXT;
+
+            private global::System.Data.DataColumn columnVKKANL3TXT;
+
+            private global::System.Data.DataColumn columnVKKDBLATT;
+
+            private global::System.Data.DataColumn columnVKKTBRIEF;
+
+            private global::System.Data.DataColumn columnVKKARTBILD;
+
+            private global::System.Data.DataColumn columnVKKFORMAT;
+
+            private global::System.Data.DataColumn columnVKKZEUGNIS;
+
+            private global::System.Data.DataColumn columnVKKRES1;
+
+            private global::System.Data.DataColumn columnVKKRES2;
+
+            private global::System.Data.DataColumn columnVKKVKZUABVH;
+
+            private global::System.Data.DataColumn columnVKKVKZUADR;
+
+            private global::System.Data.DataColumn columnVKKKZPRNEU;
+
+            private global::System.Data.DataColumn columnVKKKZFRNEU;
+
+            private global::System.Data.DataColumn columnVKKVAEAKZ;
+
+            private global::System.Data.DataColumn columnVKKMUKRS;
+
+            private global::System.Data.DataColumn columnVKKMULFD;
+
+            private global::System.Data.DataColumn columnVKKMUPOS;
+
+            private global::System.Data.DataColumn columnVKKCPKRS;
+
+            private global::System.Data.DataColumn columnVKKCPLFD;
+
+            private global::System.Data.DataColumn columnVKKCPPOS;
+
+            private global::System.Data.DataColumn columnVKKEDIKZ;
+
+            private global::System.Data.DataColumn columnVKKKOMMNR;
+
+            private global::System.Data.DataColumn columnVKKEDIDAT;
+
+            private global::System.Data.DataColumn columnVKKEDIZEIT;
+
+            private global::System.Data.DataColumn columnVKKABSAUFART;
+
+            private global::System.Data.DataColumn columnVKKARCHKZ;
+
+            private global::System.Data.DataColumn columnVKKARCHDAT;
+
+            private global::System.Data.DataColumn columnVKKARCHBEL;
+
+            private global::System.Data.DataColumn columnVKKOPITEM;
+
+            private global::System.Data.DataColumn columnVKKABSCHR;
+
+            private global::System.Data.DataColumn columnVKKSFEUCHTE;
+
+            private global::System.Data.DataColumn columnVKKAFEUCHTE;
+
+            private global::System.Data.DataColumn columnVKKFEUKZ;
+
+            private global::System.Data.DataColumn columnVKKABRKZ;
+
+            private global::System.Data.DataColumn columnVKKVTYP;
+
+            private global::System.Data.DataColumn columnVKKEXMANDANT;
+
+            private global::System.Data.DataColumn columnVKKWEGBINICH;
+
+            private global::System.Data.DataColumn columnVKKOFFNEU;
+
+            private global::System.Data.DataColumn columnVKKINDEXNA1;
+
+            private global::System.Data.DataColumn columnVKKINDEXBA1;
+
+            private global::System.Data.DataColumn columnVKKINDEXHS1;
+
+            private global::System.Data.DataColumn columnVKKINDEXNA2;
+
+            private global::System.Data.DataColumn columnVKKINDEXBA2;
+
+            private global::System.Data.DataColumn columnVKKINDEXHS2;
+
+            private global::System.Data.DataColumn columnVKKINDEXNA3;
+
+            private global::System.Data.DataColumn columnVKKINDEXBA3;
+
+            private global::System.Data.DataColumn columnVKKINDEXHS3;
+
+            private global::System.Data.DataColumn columnVKKHUELBE;
+
+            private global::System.Data.DataColumn columnVKKRATIFI;
+
+            private global::System.Data.DataColumn columnVKKMU1ANZ;
+
+            private global::System.Data.DataColumn columnVKKMU1GR;
+
+            private global::System.Data.DataColumn columnVKKMU1ME;
+
+            private global::System.Data.DataColumn columnVKKMU1PROMG;
+
+            private global::System.Data.DataColumn columnVKKMU2ANZ;
+
+            private global::System.Data.DataColumn columnVKKMU2GR;
+
+            private global::System.Data.DataColumn columnVKKMU2ME;
+
+            private global::System.Data.DataColumn columnVKKMU2PROMG;
+
+            private global::System.Data.DataColumn columnVKKFILLER;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public VKKOPFDataTable() {
+                this.TableName = "VKKOPF";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public VKKOPFRow AddVKKOPFRow(string VKKMANDANT, string VKKSA, string VKKAUFKRS, string VKKAUFLFD, string VKKAENDST, string VKKAENDZL, string VKKAENDBEN, decimal VKKAENDDAT, string VKKNEUBEN, decimal VKKNEUDAT, string VKKAESTAT, string VKKAUFART, string VKKKUNDNR, string VKKVB, string VKKVG, string VKKADRSL, string VKKVERBNR, string VKKZENTR, string VKKZENTRR, string VKKKREDKDNR, string VKKKDARTBEZ, string VKKORDER, string VKKANSPRECH, string VKKANSPZUS, string VKKBESTNR, decimal VKKBESTDAT, decimal VKKGLTVON, decimal VKKGLTBIS, decimal VKKETAB, string VKKBESTSB, decimal VKKAEDAT, string VKKSACHBE, string VKKPRGRP, string VKKPRGRPV, string VKKPRGRPZ, string VKKPRGRPSTD, string VKKPROJNR, string VKKVKART, string VKKKUNDNRST, string VKKABNGRPST, string VKKGLOBAL, decimal VKKKOMENGE, decimal VKKEINGET, decimal VKKOFFEN, decimal VKKEINGETOV, decimal VKKEINGETPO, decimal VKKCORQTY, decimal VKKLIMGWO, string VKKMEEH, string VKKMEEHGRP, string VKKMEEHFKT, decimal VKKKOMENGET1, decimal VKKKOMENGET2, decimal VKKKOMENGET3, decimal VKKKOMENGET4, decimal VKKEINTT1, decimal VKKEINTT2, decimal VKKEINTT3, decimal VKKEINTT4, decimal VKKOFFENT1, decimal VKKOFFENT2, decimal VKKOFFENT3, decimal VKKOFFENT4, decimal VKKEINTTOV1, decimal VKKEINTTOV2, decimal VKKEINTTOV3, decimal VKKEINTTOV4, decimal VKKEINTTPO1, decimal VKKEINTTPO2, decimal VKKEINTTPO3, decimal VKKEINTTPO4, decimal VKKCORQTYT1, decimal VKKCORQTYT2, decimal VKKCORQTYT3, decimal VKKCORQTYT4, decimal VKKLIMGWOT1, decimal VKKLIMGWOT2, decimal VKKLIMGWOT3, decimal VKKLIMGWOT4, string VKKRSTBEZ, string VKKOPTION, decimal VKKOPTANBIS, decimal VKKOPTANAM, decimal VKKDECKPROZ, string VKKWDECKDAT, decimal VKKUEBEINT, decimal VKKMINBEST, decimal VKKMAXBEST, string VKKSCHRAST, decimal VKKGESMENGE1, decimal VKKGESMENGE2, decimal VKKGESMENGE3, decimal VKKGESMENGE4, decimal VKKGESWERT, decimal VKKCOVPRC, string VKKAKKREDNR, string VKKGESSTA, string VKKKDSTA, string VKKAUFSTA, string VKKPOSSTA, string VKKSTA4, string VKKKURS, string VKKBETRAG, string VKKVKURS, string VKKVBETRAG, decimal VKKSCHWPLU, decimal VKKSCHWMIN, string VKKHWAEHRSL, decimal VKKHEUROKURS, string VKKHEUROKURSVK, decimal VKKFEUROKURS, string VKKFEUROKURSVK, string VKKALTWAEHR, decimal VKKALTWAEHRF, string VKKVALUTA, decimal VKKVALDAT, string VKKWAEHRSL, string VKKZAHLBED, string VKKEKON, string VKKKDVKL, string VKKLIEFBED, string VKKLANDU, string VKKPLZU, string VKKORTU, string VKKBZU, string VKKBZBEZU, string VKKCOUNTYU, string VKKCITYU, string VKKLIEFKOMP, string VKKVERSART, string VKKSPED, string VKKZUSATZ, string VKKDRBEST, decimal VKKBSTDAT, string VKKANGETEXT, string VKKANGEWIE, string VKKBESTTEXT, string VKKBESTWIE, string VKKLIEFTEXT, string VKKLIEFWIE, string VKKRECHTEXT, string VKKRECHWIE, string VKKLVORTEXT, string VKKLVORWIE, string VKKIVVTTEXT, string VKKIVVTWIE, string VKKIVDITEXT, string VKKIVDIWIE, string VKKAGT, string VKKANGEALLG, string VKKBESTALLG, string VKKLIEFALLG, string VKKRECHALLG, string VKKLVORALLG, string VKKIVVTALLG, string VKKIVDIALLG, string VKKANL1TXT, string VKKANL2TXT, string VKKANL3TXT, string VKKDBLATT, string VKKTBRIEF, string VKKARTBILD, string VKKFORMAT, string VKKZEUGNIS, string VKKRES1, string VKKRES2, string VKKVKZUABVH, string VKKVKZUADR, string VKKKZPRNEU, string VKKKZFRNEU, string VKKVAEAKZ, string VKKMUKRS, string VKKMULFD, string VKKMUPOS, string VKKCPKRS, string VKKCPLFD, string VKKCPPOS, string VKKEDIKZ, string VKKKOMMNR, decimal VKKEDIDAT, decimal VKKEDIZEIT, string VKKABSAUFART, string VKKARCHKZ, string VKKARCHDAT, string VKKARCHBEL, string VKKOPITEM, string VKKABSCHR, string VKKSFEUCHTE, string VKKAFEUCHTE, string VKKFEUKZ, string VKKABRKZ, string VKKVTYP, string VKKEXMANDANT, string VKKWEGBINICH, string VKKOFFNEU, string VKKINDEXNA1, decimal VKKINDEXBA1, decimal VKKINDEXHS1, string VKKINDEXNA2, decimal VKKINDEXBA2, decimal VKKINDEXHS2, string VKKINDEXNA3, decimal VKKINDEXBA3, decimal VKKINDEXHS3, string VKKHUELBE, string VKKRATIFI, decimal VKKMU1ANZ, decimal VKKMU1GR, string VKKMU1ME, decimal VKKMU1PROMG, decimal VKKMU2ANZ, decimal VKKMU2GR, string VKKMU2ME, decimal VKKMU2PROMG, string VKKFILLER) {
