@@ -723,6 +723,18 @@ namespace DSTWBPACK {
                 this.columnVVTPOSEXT = base.Columns["VVTPOSEXT"];
                 this.columnVVTFILLER1 = base.Columns["VVTFILLER1"];
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new VVTLIEFRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(VVTLIEFRow);
+            }
         }
     }
 }

@@ -115,6 +115,47 @@ namespace DSTWBPACK {
             base.Tables.Add(this.tableWBBST);
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            SETDSTWBPACK cln = ((SETDSTWBPACK)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.tableVKKOPF = ((VKKOPFDataTable)(base.Tables["VKKOPF"]));
+            if ((this.tableVKKOPF != null)) {
+                this.tableVKKOPF.InitVars();
+            }
+            this.tableVKPOS = ((VKPOSDataTable)(base.Tables["VKPOS"]));
+            if ((this.tableVKPOS != null)) {
+                this.tableVKPOS.InitVars();
+            }
+            this.tableVVLIEF = ((VVLIEFDataTable)(base.Tables["VVLIEF"]));
+            if ((this.tableVVLIEF != null)) {
+                this.tableVVLIEF.InitVars();
+            }
+            this.tableVVPACK = ((VVPACKDataTable)(base.Tables["VVPACK"]));
+            if ((this.tableVVPACK != null)) {
+                this.tableVVPACK.InitVars();
+            }
+            this.tableVVTLIEF = ((VVTLIEFDataTable)(base.Tables["VVTLIEF"]));
+            if ((this.tableVVTLIEF != null)) {
+                this.tableVVTLIEF.InitVars();
+            }
+            this.tableTBPACK = ((TBPACKDataTable)(base.Tables["TBPACK"]));
+            if ((this.tableTBPACK != null)) {
+                this.tableTBPACK.InitVars();
+            }
+            this.tableWBBST = ((WBBSTDataTable)(base.Tables["WBBST"]));
+            if ((this.tableWBBST != null)) {
+                this.tableWBBST.InitVars();
+            }
+        }
+
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void VKPOSRowChangeEventHandler(object sender, VKPOSRowChangeEvent e);
 

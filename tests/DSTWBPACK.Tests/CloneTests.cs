@@ -11,6 +11,7 @@ namespace DSTWBPACK.Tests {
             SETDSTWBPACK ds = new SETDSTWBPACK();
             DataTable[] tables = { ds.VKKOPF, ds.VKPOS, ds.VVPACK, ds.VVTLIEF, ds.TBPACK, ds.WBBST };
             foreach (DataTable table in tables) {
+                Rows.Add(table, 1);
                 DataTable clone = table.Clone();
                 Assert.IsType(table.GetType(), clone);
                 Assert.Equal(table.TableName, clone.TableName);
