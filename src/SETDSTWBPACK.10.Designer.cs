@@ -735,6 +735,42 @@ namespace DSTWBPACK {
             protected override global::System.Type GetRowType() {
                 return typeof(VVTLIEFRow);
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.VVTLIEFRowChanged != null)) {
+                    this.VVTLIEFRowChanged(this, new VVTLIEFRowChangeEvent(((VVTLIEFRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.VVTLIEFRowChanging != null)) {
+                    this.VVTLIEFRowChanging(this, new VVTLIEFRowChangeEvent(((VVTLIEFRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.VVTLIEFRowDeleted != null)) {
+                    this.VVTLIEFRowDeleted(this, new VVTLIEFRowChangeEvent(((VVTLIEFRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.VVTLIEFRowDeleting != null)) {
+                    this.VVTLIEFRowDeleting(this, new VVTLIEFRowChangeEvent(((VVTLIEFRow)(e.Row)), e.Action));
+                }
+            }
         }
     }
 }

@@ -904,13 +904,13 @@ namespace DSTWBPACK {
             
             private global::System.Data.DataColumn columnVKPFILLER2;
             
-            private VKPOSRowChangeEventHandler VKPOSRowChanging;
+            public event VKPOSRowChangeEventHandler VKPOSRowChanging;
             
-            private VKPOSRowChangeEventHandler VKPOSRowChanged;
+            public event VKPOSRowChangeEventHandler VKPOSRowChanged;
             
-            private VKPOSRowChangeEventHandler VKPOSRowDeleting;
+            public event VKPOSRowChangeEventHandler VKPOSRowDeleting;
             
-            private VKPOSRowChangeEventHandler VKPOSRowDeleted;
+            public event VKPOSRowChangeEventHandler VKPOSRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

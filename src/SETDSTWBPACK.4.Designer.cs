@@ -548,6 +548,42 @@ namespace DSTWBPACK {
             protected override global::System.Type GetRowType() {
                 return typeof(VKPOSRow);
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.VKPOSRowChanged != null)) {
+                    this.VKPOSRowChanged(this, new VKPOSRowChangeEvent(((VKPOSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.VKPOSRowChanging != null)) {
+                    this.VKPOSRowChanging(this, new VKPOSRowChangeEvent(((VKPOSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.VKPOSRowDeleted != null)) {
+                    this.VKPOSRowDeleted(this, new VKPOSRowChangeEvent(((VKPOSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.VKPOSRowDeleting != null)) {
+                    this.VKPOSRowDeleting(this, new VKPOSRowChangeEvent(((VKPOSRow)(e.Row)), e.Action));
+                }
+            }
         }
     }
 }

@@ -121,6 +121,36 @@ namespace DSTWBPACK {
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowChanging {
+                add {
+                    this.af += value;
+                }
+                remove {
+                    this.af -= value;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowChanged {
+                add {
+                    this.ag += value;
+                }
+                remove {
+                    this.ag -= value;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event VVPACKRowChangeEventHandler VVPACKRowDeleting {
+                add {
+                    this.ah += value;
+                }
+                remove {
+                    this.ah -= value;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event VVPACKRowChangeEventHandler VVPACKRowDeleted {
                 add {
                     this.ai += value;
