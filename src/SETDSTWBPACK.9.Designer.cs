@@ -10,6 +10,8 @@ namespace DSTWBPACK {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class VVPACKDataTable : global::System.Data.TypedTableBase<VVPACKRow> {
             private global::System.Data.DataColumn columnVVPMANDANT;
 
