@@ -504,7 +504,6 @@ namespace DSTWBPACK {
                 this.EndInit();
             }
 
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         internal void InitVars() {

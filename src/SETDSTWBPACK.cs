@@ -96,7 +96,6 @@ namespace DSTWBPACK {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitClass() {
             this.DataSetName = "SETDSTWBPACK";
-            this.Prefix = "";
             this.Namespace = "http://tempuri.org/SETDSTWBPACK.xsd";
             this.EnforceConstraints = true;
             this.tableVKKOPF = new VKKOPFDataTable();
